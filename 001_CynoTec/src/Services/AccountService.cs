@@ -1,0 +1,6 @@
+namespace CynoTec.Services;
+
+public class AccountService
+{
+    public AccountService() { }
+}

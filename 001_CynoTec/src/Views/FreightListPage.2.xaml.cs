@@ -1,0 +1,7 @@
+using Microsoft.Maui.Controls;
+
+namespace CynoTec.Views;
+
+public partial class FreightListPage : ContentPage
+{
+}
