@@ -219,7 +219,7 @@ namespace CynoTec.Services
             {
                 using (HttpClient httpClient = new())
                 {
-                    string versionServerInfo = await httpClient.GetStringAsync("https://updates.example/android/androidversion.txt");
+                    string versionServerInfo = await httpClient.GetStringAsync(App.ConstantsVar.updateUrl + "/android/androidversion.txt");
                     // A body that does not parse as a version is ignored silently and the check
                     // still reports success.
                     if (Version.TryParse(versionServerInfo, out Version? serverVersion))
@@ -233,7 +233,7 @@ namespace CynoTec.Services
                         {
                             if (await Application.Current.MainPage.DisplayAlert("Update Available", $"A new version ({serverVersion}) is available. Do you want to update?", "Yes", "No"))
                             {
-                                await Browser.OpenAsync("https://updates.example/android/scanner.apk", BrowserLaunchMode.SystemPreferred);
+                                await Browser.OpenAsync(App.ConstantsVar.updateUrl + "/android/scanner.apk", BrowserLaunchMode.SystemPreferred);
                             }
                         }
                     }

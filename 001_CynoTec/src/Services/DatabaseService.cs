@@ -523,14 +523,14 @@ namespace CynoTec.Services
         }
 
         /// <summary>
-        /// LocalId 0 means a new row to insert; any other value updates the row with that key,
-        /// which returns 0 if no such row exists.
+        /// LocalId 0 means a new row to insert; any other value stores the row with that key,
+        /// inserting it when no such row exists yet.
         /// </summary>
         public async Task<int> SaveDeviceSettingsAsync(DeviceSettings item)
         {
             if (item.LocalId != 0)
             {
-                return await _database.UpdateAsync(item);
+                return await _database.InsertOrReplaceAsync(item);
             }
             else
             {

@@ -629,10 +629,8 @@ public async Task<bool> SyncWithServerAsync()
             };
             if (await UploadImageAsync(filePath, guid, attachmentFilename))
             {
-                // The match is by item GUID, so the first attachment with that GUID is the one
-                // marked synced.
                 var localAttachment = freight.Attachments
-                    .FirstOrDefault(a => a.GUID == guid);
+                    .FirstOrDefault(a => a.GUID == guid && a.FileName == attachmentFilename);
                 if (localAttachment != null)
                 {
                     localAttachment.IsWebSynced = true; // Mark as synced
@@ -847,9 +845,8 @@ public async Task<bool> SyncWithServerAsync()
 
             // Update attachment info in freight item
             attachment.FileSize = fileData.Length;
-            // Size and sync flag are copied to every attachment in the item that shares this GUID.
-            freight.Attachments.Where(X => X.GUID == attachment.GUID).ToList().ForEach(x => x.FileSize = attachment.FileSize);
-            freight.Attachments.Where(X => X.GUID == attachment.GUID).ToList().ForEach(x => x.IsWebSynced = true);
+            freight.Attachments.Where(X => X.GUID == attachment.GUID && X.FileName == attachment.FileName).ToList().ForEach(x => x.FileSize = attachment.FileSize);
+            freight.Attachments.Where(X => X.GUID == attachment.GUID && X.FileName == attachment.FileName).ToList().ForEach(x => x.IsWebSynced = true);
             
             return true;
         }

@@ -282,8 +282,21 @@ public partial class SignInViewModel : ObservableObject
         }
     }
 
+    /// <summary>
+    /// Asks the sign-in service to send a reset code to the entered user; false when it refuses.
+    /// </summary>
     public async Task<bool> ForgotPassword()
     {
-        return true;
+        try
+        {
+            var providerClient = new AmazonCognitoIdentityProviderClient(_awsService.GetCredentials(), Amazon.RegionEndpoint.USWest2);
+            var userPool = new CognitoUserPool(App.ConstantsVar.userPoolID, App.ConstantsVar.clientID, providerClient, App.ConstantsVar.clientSecret);
+            await new CognitoUser(Username, App.ConstantsVar.clientID, userPool, providerClient, App.ConstantsVar.clientSecret).ForgotPasswordAsync();
+            return true;
+        }
+        catch (Exception)
+        {
+            return false;
+        }
     }
 }

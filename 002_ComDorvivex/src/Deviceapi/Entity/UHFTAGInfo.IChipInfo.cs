@@ -49,7 +49,7 @@ namespace Com.Dorvivex.Deviceapi.Entity
             }
 
             [Register(".ctor", "()V", "")]
-            public ChipInfo()
+            public unsafe ChipInfo()
                 : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A handle that is already set means a Java object already exists for this peer,
@@ -170,7 +170,7 @@ namespace Com.Dorvivex.Deviceapi.Entity
                 }
 
                 [Register(".ctor", "()V", "")]
-                public Builder()
+                public unsafe Builder()
                     : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
                 {
                     if (Handle != IntPtr.Zero)

@@ -63,7 +63,7 @@ namespace Com.Dorvivex.Deviceapi.Entity
         }
 
         [Register(".ctor", "()V", "")]
-        public UHFTAGInfo()
+        public unsafe UHFTAGInfo()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means a Java object already exists for this peer, so

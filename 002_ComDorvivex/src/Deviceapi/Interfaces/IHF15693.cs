@@ -3,6 +3,7 @@ using Android.Runtime;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces
 {
+#if false // The interface stands in IHF15693.2.cs; this file keeps its invoker.
 	/// <summary>
 	/// <para>HF15693卡相关操作接口，可以识别具有IOS15693协议的标签。HF15693card operation interface， which can identify tags with iso15693 protocol. </para>
 	/// </summary>
@@ -104,6 +105,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		[global::Android.Runtime.Register ("writeDsfid", "(Lcom/dorvivex/deviceapi/entity/HF15693RequestEntity;B)Z", "GetWriteDsfid_Lcom_dorvivex_deviceapi_entity_HF15693RequestEntity_BHandler:Com.Dorvivex.Deviceapi.Interfaces.IHF15693Invoker, Maui_Android_DeviceAPI")]
 		bool WriteDsfid (global::Com.Dorvivex.Deviceapi.Entity.HF15693RequestEntity p0, sbyte p1);
 	}
+#endif
 
 	/// <summary>
 	/// <para>HF15693卡相关操作接口，可以识别具有IOS15693协议的标签。HF15693card operation interface， which can identify tags with iso15693 protocol. </para>

@@ -130,7 +130,7 @@ public interface IUHF : global::Android.Runtime.IJavaObject {
 
 	// java.lang.String com.dorvivex.deviceapi.interfaces.IUHF.generateLockCode(java.util.ArrayList p0, int p1)
 	[Register ("generateLockCode", "(Ljava/util/ArrayList;I)Ljava/lang/String;", "GetGenerateLockCode_Ljava_util_ArrayList_IHandler:Com.Dorvivex.Deviceapi.Interfaces.IUHFInvoker, Maui_Android_DeviceAPI")]
-	string? GenerateLockCode (System.Collections.Generic.IList<Java.Lang.Integer?>? p0, int p1);
+	string? GenerateLockCode (global::System.Collections.Generic.IList<Java.Lang.Integer?>? p0, int p1);
 
 	// boolean com.dorvivex.deviceapi.interfaces.IUHF.init(android.content.Context p0)
 	[Register ("init", "(Landroid/content/Context;)Z", "GetInit_Landroid_content_Context_Handler:Com.Dorvivex.Deviceapi.Interfaces.IUHFInvoker, Maui_Android_DeviceAPI")]

@@ -11,6 +11,6 @@ public interface IUHFA4 : global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHF
 
 	// void com.dorvivex.deviceapi.interfaces.IUHFA4.outputOnAndOff(java.util.List p0)
 	[Register ("outputOnAndOff", "(Ljava/util/List;)V", "GetOutputOnAndOff_Ljava_util_List_Handler:Com.Dorvivex.Deviceapi.Interfaces.IUHFA4Invoker, Maui_Android_DeviceAPI")]
-	void OutputOnAndOff (System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity?>? p0);
+	void OutputOnAndOff (global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GPOEntity?>? p0);
 
 }

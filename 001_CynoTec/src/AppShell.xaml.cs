@@ -1,0 +1,9 @@
+namespace CynoTec;
+
+public partial class AppShell : Shell
+{
+    public AppShell()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,9 @@
+using Amazon.Runtime;
+
+namespace CynoTec.Services;
+
+public interface IAWSService
+{
+    AWSCredentials GetCredentials();
+    Task<bool> CheckVersionInfoAsync();
+}

@@ -1,0 +1,9 @@
+namespace CynoTec.Services;
+
+public interface IAuthenticationService
+{
+    Task<string> ValidateToken();
+    Task<bool> IsAuthenticated();
+    Task<bool> RefreshSession();
+    Task SignOut();
+}

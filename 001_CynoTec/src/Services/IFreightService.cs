@@ -1,0 +1,11 @@
+using CynoTec.Models;
+
+namespace CynoTec.Services;
+
+public interface IFreightService
+{
+    Task<bool> UpdateFreightAsync(FreightItem freight, bool locationOnly = false, bool createFreight = false);
+    Task<List<FreightItem>> GetRecentFreightAsync(int limit = 100);
+    Task<bool> SyncWithServerAsync();
+    Task<List<TagItem>> GetTagsAsync();
+}

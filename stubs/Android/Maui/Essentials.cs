@@ -1,0 +1,151 @@
+// Stand-in for MAUI Essentials' Android implementations (device info, files, secure storage,
+// preferences, network, app info, browser, share) on the handheld.
+using System.Reflection;
+using System.Text.Json;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Networking;
+using Microsoft.Maui.Storage;
+
+namespace Microsoft.Maui.Handheld;
+
+/// <summary>
+/// Fills Essentials' internal SetCurrent/SetDefault hooks when the app process starts, before the
+/// app is built, the way the platform assemblies would.
+/// </summary>
+public static class Essentials
+{
+    public static HandheldConnectivity Connectivity { get; } = new();
+    public static HandheldBrowser Browser { get; } = new();
+
+    public static void Install(string dataFolder, Assembly appAssembly)
+    {
+        Directory.CreateDirectory(dataFolder);
+        Microsoft.Maui.Dispatching.DispatcherProvider.SetCurrent(UiThread.Current);
+        var files = new HandheldFileSystem(dataFolder);
+        Set(typeof(DeviceInfo), "SetCurrent", new HandheldDeviceInfo());
+        Set(typeof(FileSystem), "SetCurrent", files);
+        Set(typeof(SecureStorage), "SetDefault", new HandheldSecureStorage(Path.Combine(dataFolder, "securestorage.json")));
+        Set(typeof(Preferences), "SetDefault", new HandheldPreferences(Path.Combine(dataFolder, "preferences.json")));
+        Set(typeof(Microsoft.Maui.Networking.Connectivity), "SetCurrent", Connectivity);
+        Set(typeof(AppInfo), "SetCurrent", new HandheldAppInfo(appAssembly));
+        Set(typeof(Microsoft.Maui.ApplicationModel.Browser), "SetDefault", Browser);
+        Set(typeof(Share), "SetDefault", new HandheldShare());
+        typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
+            .Invoke(null, [(Func<bool>)(() => !UiThread.Current.IsDispatchRequired), (Action<Action>)(a => UiThread.Current.Dispatch(a))]);
+    }
+
+    private static void Set(Type type, string method, object implementation) =>
+        type.GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!.Invoke(null, [implementation]);
+}
+
+public sealed class HandheldDeviceInfo : IDeviceInfo
+{
+    public string Model => "C72";
+    public string Manufacturer => "Handheld";
+    public string Name => "C72";
+    public string VersionString => "11";
+    public Version Version => new(11, 0);
+    public DevicePlatform Platform => DevicePlatform.Android;
+    public DeviceIdiom Idiom => DeviceIdiom.Phone;
+    public DeviceType DeviceType => DeviceType.Physical;
+}
+
+public sealed class HandheldFileSystem(string dataFolder) : IFileSystem
+{
+    public string AppDataDirectory { get; } = dataFolder;
+    public string CacheDirectory { get; } = Directory.CreateDirectory(Path.Combine(dataFolder, "cache")).FullName;
+    public Task<Stream> OpenAppPackageFileAsync(string filename) => Task.FromResult<Stream>(File.OpenRead(Path.Combine(AppContext.BaseDirectory, filename)));
+    public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(Path.Combine(AppContext.BaseDirectory, filename)));
+}
+
+/// <summary>A key/value store kept as a JSON file in the data folder.</summary>
+public class FileStore(string path)
+{
+    private readonly object _lock = new();
+
+    protected Dictionary<string, string> Read() =>
+        File.Exists(path) ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)) ?? new() : new();
+
+    protected void Change(Action<Dictionary<string, string>> change)
+    {
+        lock (_lock)
+        {
+            var values = Read();
+            change(values);
+            File.WriteAllText(path, JsonSerializer.Serialize(values));
+        }
+    }
+
+    protected string? Get(string key) { lock (_lock) return Read().GetValueOrDefault(key); }
+}
+
+public sealed class HandheldSecureStorage(string path) : FileStore(path), ISecureStorage
+{
+    public Task<string?> GetAsync(string key) => Task.FromResult(Get(key));
+    public Task SetAsync(string key, string value)
+    {
+        ArgumentNullException.ThrowIfNull(value);
+        Change(v => v[key] = value);
+        return Task.CompletedTask;
+    }
+    public bool Remove(string key) { var removed = false; Change(v => removed = v.Remove(key)); return removed; }
+    public void RemoveAll() => Change(v => v.Clear());
+}
+
+public sealed class HandheldPreferences(string path) : FileStore(path), IPreferences
+{
+    private static string Key(string key, string? sharedName) => $"{sharedName}/{key}";
+    public bool ContainsKey(string key, string? sharedName = null) => Get(Key(key, sharedName)) != null;
+    public void Remove(string key, string? sharedName = null) => Change(v => v.Remove(Key(key, sharedName)));
+    public void Clear(string? sharedName = null) => Change(v => { foreach (var k in v.Keys.Where(k => k.StartsWith($"{sharedName}/")).ToList()) v.Remove(k); });
+    public void Set<T>(string key, T value, string? sharedName = null) => Change(v => v[Key(key, sharedName)] = JsonSerializer.Serialize(value));
+    public T Get<T>(string key, T defaultValue, string? sharedName = null) =>
+        Get(Key(key, sharedName)) is string json ? JsonSerializer.Deserialize<T>(json)! : defaultValue;
+}
+
+/// <summary>Network access of the handheld; Internet unless a test or the console takes it away.</summary>
+public sealed class HandheldConnectivity : IConnectivity
+{
+    private NetworkAccess _access = NetworkAccess.Internet;
+    public NetworkAccess NetworkAccess
+    {
+        get => _access;
+        set { _access = value; ConnectivityChanged?.Invoke(this, new ConnectivityChangedEventArgs(value, ConnectionProfiles)); }
+    }
+    public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
+    public event EventHandler<ConnectivityChangedEventArgs>? ConnectivityChanged;
+}
+
+public sealed class HandheldAppInfo(Assembly app) : IAppInfo
+{
+    public string PackageName => app.GetName().Name!;
+    public string Name => app.GetName().Name!;
+    public string VersionString => Version.ToString(3);
+    public Version Version => app.GetName().Version!;
+    public string BuildString => Version.Revision.ToString();
+    public void ShowSettingsUI() => Screen.Current.Notify("Settings of the app opened");
+    public AppTheme RequestedTheme => AppTheme.Light;
+    public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
+    public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+}
+
+/// <summary>Shows on the screen the address a browser would open, and keeps the last one.</summary>
+public sealed class HandheldBrowser : IBrowser
+{
+    public Uri? LastOpened { get; private set; }
+    public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
+    {
+        LastOpened = uri;
+        Screen.Current.Notify($"Browser opens {uri}");
+        return Task.FromResult(true);
+    }
+}
+
+public sealed class HandheldShare : IShare
+{
+    public Task RequestAsync(ShareTextRequest request) { Screen.Current.Notify($"Share text: {request.Text ?? request.Uri}"); return Task.CompletedTask; }
+    public Task RequestAsync(ShareFileRequest request) { Screen.Current.Notify($"Share file: {request.File?.FullPath}"); return Task.CompletedTask; }
+    public Task RequestAsync(ShareMultipleFilesRequest request) { Screen.Current.Notify($"Share files: {string.Join(", ", request.Files?.Select(f => f.FullPath) ?? [])}"); return Task.CompletedTask; }
+}

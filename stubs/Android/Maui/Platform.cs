@@ -1,0 +1,76 @@
+// Stand-in for MAUI's Android layer: MauiApplication, MauiAppCompatActivity and the Android-only
+// Platform calls of Essentials.
+using Android.App;
+using Android.OS;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Handheld;
+
+namespace Microsoft.Maui
+{
+    /// <summary>The Android application: builds the MAUI app when the process starts.</summary>
+    public abstract class MauiApplication : Android.App.Application, IPlatformApplication
+    {
+        protected MauiApplication(IntPtr handle, Android.Runtime.JniHandleOwnership ownership) : base(handle, ownership)
+        {
+            Current = this;
+            IPlatformApplication.Current = this;
+        }
+
+        public static MauiApplication Current { get; private set; } = null!;
+        public IServiceProvider Services { get; private set; } = null!;
+        public IApplication Application { get; private set; } = null!;
+
+        protected abstract MauiApp CreateMauiApp();
+
+        public override void OnCreate()
+        {
+            var mauiApp = CreateMauiApp();
+            Services = mauiApp.Services;
+            Application = Services.GetRequiredService<IApplication>();
+            Screen.Current.Attach(Application, new MauiContext(Services));
+            base.OnCreate();
+        }
+    }
+
+    /// <summary>The activity that hosts the app's window and puts it on the screen.</summary>
+    public class MauiAppCompatActivity : Activity
+    {
+        protected override void OnCreate(Bundle? savedInstanceState)
+        {
+            var app = MauiApplication.Current.Application;
+            var window = app.CreateWindow(new ActivationState(new MauiContext(MauiApplication.Current.Services)));
+            Screen.Current.Show(window);
+            base.OnCreate(savedInstanceState);
+        }
+
+        protected override void OnResume()
+        {
+            ((IWindow?)Screen.Current.Window)?.Resumed();
+            base.OnResume();
+        }
+
+        protected override void OnDestroy()
+        {
+            ((IWindow?)Screen.Current.Window)?.Destroying();
+            base.OnDestroy();
+        }
+    }
+}
+
+namespace Microsoft.Maui.ApplicationModel
+{
+    /// <summary>The Android-only members of Platform, as C# 14 static extension members.</summary>
+    public static class AndroidPlatform
+    {
+        public static Activity? CurrentActivity { get; private set; }
+
+        extension(Platform)
+        {
+            public static void Init(Activity activity, Bundle? bundle) => CurrentActivity = activity;
+
+            public static void OnResume(Activity? activity = null) => CurrentActivity = activity ?? CurrentActivity;
+
+            public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+        }
+    }
+}

@@ -1,0 +1,225 @@
+// Stand-in for the handheld's screen (continued): what the user sees as text, and what the user
+// does (tap, type, check, pick, answer, back), found by the text on the screen.
+using System.Collections;
+using System.Text;
+using Microsoft.Maui.Controls;
+
+namespace Microsoft.Maui.Handheld;
+
+public sealed partial class Screen
+{
+    /// <summary>The page, its open popups and dialogs, as lines of text.</summary>
+    public string Render() => UiThread.Current.Invoke(() =>
+    {
+        var text = new StringBuilder();
+        var page = Page;
+        if (page == null) return "(no page)";
+        text.AppendLine($"== {page.Title ?? page.GetType().Name} ==");
+        var toolbar = page.ToolbarItems.Select(t => $"{{{t.Text}}}").ToList();
+        if (toolbar.Count > 0) text.AppendLine(string.Join(" ", toolbar));
+        Write(page, text, 0);
+        foreach (var popup in _popups.OfType<View>())
+        {
+            text.AppendLine("-- popup --");
+            Write(popup, text, 1);
+        }
+        foreach (var dialog in Dialogs) text.AppendLine(dialog.ToString());
+        return text.ToString().TrimEnd();
+    });
+
+    private static void Write(Element element, StringBuilder text, int depth)
+    {
+        if (element is VisualElement { IsVisible: false }) return;
+        var line = Describe(element);
+        if (line != null) text.Append(' ', depth * 2).AppendLine(line);
+        if (element is HorizontalStackLayout row && row.Children.All(c => c is not Layout))
+        {
+            text.Append(' ', depth * 2).AppendLine(string.Join("  ", row.Children.OfType<Element>().Where(c => c is not VisualElement { IsVisible: false }).Select(Describe).Where(d => d != null)));
+            return;
+        }
+        foreach (var child in Children(element)) Write(child, text, depth + (line != null ? 1 : 0));
+    }
+
+    private static string? Describe(Element element) => element switch
+    {
+        Label label => label.FormattedText?.ToString() ?? label.Text,
+        Entry entry => $"[{entry.Placeholder}: {(entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? "****" : entry.Text)}]{Disabled(entry)}",
+        Editor editor => $"[{editor.Placeholder}: {editor.Text}]{Disabled(editor)}",
+        Button button => $"({button.Text}){Disabled(button)}",
+        CheckBox box => box.IsChecked ? "[x]" : "[ ]",
+        Switch toggle => toggle.IsToggled ? "<on>" : "<off>",
+        Picker picker => $"<{picker.Title}: {picker.SelectedItem}>",
+        ActivityIndicator { IsRunning: true } => "(working...)",
+        _ => null,
+    };
+
+    private static string Disabled(VisualElement element) => element.IsEnabled ? "" : " (disabled)";
+
+    /// <summary>The children the user sees; a list's rows come from its items and template.</summary>
+    private static IEnumerable<Element> Children(Element element)
+    {
+        if (element is ItemsView or ListView) return Rows(element);
+        return ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
+    }
+
+    private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Element> RowViews = new();
+
+    /// <summary>One view per item, made from the list's template with the item as its binding context.</summary>
+    private static IEnumerable<Element> Rows(Element list)
+    {
+        var (items, template) = list switch
+        {
+            ItemsView view => (view.ItemsSource, view.ItemTemplate),
+            ListView view => (view.ItemsSource, view.ItemTemplate),
+            _ => (null, null),
+        };
+        foreach (var item in items?.Cast<object>() ?? [])
+        {
+            if (!RowViews.TryGetValue(item, out var row))
+            {
+                var content = (template is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : template)?.CreateContent();
+                row = content is ViewCell cell ? cell.View : content as Element ?? new Label { Text = item.ToString() };
+                row.BindingContext = item;
+                row.Parent = list;
+                RowViews.Add(item, row);
+                Current.AttachTree(row);
+            }
+            yield return row;
+        }
+    }
+
+    private IEnumerable<Element> Visible()
+    {
+        IEnumerable<Element> Walk(Element e) =>
+            e is VisualElement { IsVisible: false } ? [] : Children(e).SelectMany(Walk).Prepend(e);
+        return _popups.Count > 0 ? Walk(_popups[^1]) : Page is Page page ? Walk(page) : [];
+    }
+
+    private T Find<T>(string text, Func<T, bool> match) where T : Element =>
+        Visible().OfType<T>().FirstOrDefault(match) ?? throw new InvalidOperationException($"Nothing on the screen matches '{text}'");
+
+    private static bool Same(string? a, string b) => string.Equals(a?.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
+
+    /// <summary>The input that a label with this text stands beside (the next input after it).</summary>
+    private T? Beside<T>(string label) where T : Element
+    {
+        var all = Visible().ToList();
+        var at = all.FindIndex(e => e is Label l && Same(l.Text, label));
+        return at < 0 ? null : all.Skip(at + 1).OfType<T>().FirstOrDefault();
+    }
+
+    /// <summary>
+    /// Runs a user action on the UI thread; while what it looks for is not on the screen (or not
+    /// enabled) yet, it waits a little and tries again, as a user would.
+    /// </summary>
+    private static void Act(Action action, int seconds = 5)
+    {
+        var until = DateTime.UtcNow.AddSeconds(seconds);
+        while (true)
+        {
+            try { UiThread.Current.Invoke(action); return; }
+            catch (InvalidOperationException) when (DateTime.UtcNow < until) { Thread.Sleep(50); }
+        }
+    }
+
+    /// <summary>Taps a button, toolbar item or list row by its text.</summary>
+    public void Tap(string text) => Act(() =>
+    {
+        var page = Page;
+        if (_popups.Count == 0 && page?.ToolbarItems.FirstOrDefault(t => Same(t.Text, text)) is IMenuItemController item)
+        {
+            item.Activate();
+            return;
+        }
+        var element = Visible().FirstOrDefault(e => e is Button b && Same(b.Text, text))
+            ?? Visible().FirstOrDefault(e => e is Label l && Same(l.Text, text))
+            ?? throw new InvalidOperationException($"Nothing on the screen to tap reads '{text}'");
+        if (element is Button button)
+        {
+            if (!button.IsEnabled) throw new InvalidOperationException($"'{text}' is disabled");
+            button.SendClicked();
+            return;
+        }
+        // A label: the nearest tappable element around it, or the list row it is in.
+        for (var e = element; e != null; e = e.Parent)
+        {
+            if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
+            {
+                tap.Command?.Execute(tap.CommandParameter);
+                typeof(TapGestureRecognizer).GetMethod("SendTapped", [typeof(View), typeof(Func<IElement?, Point?>)])?.Invoke(tap, [view, null]);
+                return;
+            }
+            if (e.Parent is SelectableItemsView list)
+            {
+                list.SelectedItem = e.BindingContext;
+                list.SelectionChangedCommand?.Execute(list.SelectionChangedCommandParameter);
+                return;
+            }
+            if (e.Parent is ListView listView)
+            {
+                listView.SelectedItem = e.BindingContext;
+                return;
+            }
+        }
+        throw new InvalidOperationException($"'{text}' cannot be tapped");
+    });
+
+    /// <summary>Types into the entry or editor whose placeholder or label is the given text.</summary>
+    public void Type(string field, string value) => Act(() =>
+    {
+        InputView input = Visible().OfType<InputView>().FirstOrDefault(i => Same(i.Placeholder, field))
+            ?? Beside<InputView>(field) ?? throw new InvalidOperationException($"No field '{field}' on the screen");
+        input.Text = value;
+        if (input is Entry entry) entry.SendCompleted();
+    });
+
+    /// <summary>Ticks or clears the check box or switch beside a label; toggles when no state is given.</summary>
+    public void Check(string label, bool? on = null) => Act(() =>
+    {
+        var element = Beside<View>(label);
+        switch (element)
+        {
+            case CheckBox box: box.IsChecked = on ?? !box.IsChecked; break;
+            case Switch toggle: toggle.IsToggled = on ?? !toggle.IsToggled; break;
+            default: throw new InvalidOperationException($"No check box or switch beside '{label}'");
+        }
+    });
+
+    /// <summary>Picks an item in the picker with that title or label.</summary>
+    public void Pick(string picker, string item) => Act(() =>
+    {
+        var found = Visible().OfType<Picker>().FirstOrDefault(p => Same(p.Title, picker)) ?? Beside<Picker>(picker)
+            ?? throw new InvalidOperationException($"No picker '{picker}' on the screen");
+        var items = (found.ItemsSource as IList)?.Cast<object>().ToList() ?? found.Items.Cast<object>().ToList();
+        var index = items.FindIndex(i => Same(found.ItemDisplayBinding == null ? i?.ToString() : i?.ToString(), item));
+        if (index < 0) throw new InvalidOperationException($"'{picker}' has no item '{item}'");
+        found.SelectedIndex = index;
+    });
+
+    /// <summary>Answers the open dialog: presses a button, typing the text first into a prompt.</summary>
+    public void Answer(string button, string? text = null) => Act(() =>
+    {
+        var dialog = Dialogs.LastOrDefault() ?? throw new InvalidOperationException("No dialog is open");
+        if (text != null) dialog.Text = text;
+        dialog.Press(button);
+    });
+
+    /// <summary>The device's back button.</summary>
+    public void Back() => UiThread.Current.Invoke(() =>
+    {
+        if (_popups.Count > 0 && _popups[^1] is View popup) { ClosePopup(popup); return; }
+        Window?.Page?.SendBackButtonPressed();
+    });
+
+    /// <summary>Waits until the condition holds on the UI thread, or fails after the timeout.</summary>
+    public bool WaitFor(Func<bool> condition, int seconds = 10)
+    {
+        var until = DateTime.UtcNow.AddSeconds(seconds);
+        while (DateTime.UtcNow < until)
+        {
+            if (UiThread.Current.Invoke(condition)) return true;
+            Thread.Sleep(50);
+        }
+        return false;
+    }
+}

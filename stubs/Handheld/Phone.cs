@@ -1,0 +1,45 @@
+// Stand-in for Android on the handheld: the process start, the activity lifecycle and the keys.
+using Android.Runtime;
+using Android.Views;
+using CynoTec;
+using Microsoft.Maui.Handheld;
+using Stubs.Device;
+
+namespace Stubs.Handheld;
+
+/// <summary>
+/// Starts the app as Android does on the handheld: the process (Essentials, the device's SDK),
+/// MainApplication.OnCreate, then MainActivity's OnCreate and OnResume, all on the UI thread.
+/// </summary>
+public sealed class Phone
+{
+    public Microsoft.Maui.MauiAppCompatActivity Activity { get; }
+    public Screen Screen => Screen.Current;
+
+    private Phone(Microsoft.Maui.MauiAppCompatActivity activity) => Activity = activity;
+
+    public static string DefaultDataFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cynotec", "handheld");
+
+    public static Phone Start(string dataFolder)
+    {
+        Screen.Reset();
+        Essentials.Install(dataFolder, typeof(MainApplication).Assembly);
+        SimulatedDevice.Install();
+        return UiThread.Current.Invoke(() =>
+        {
+            new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer).OnCreate();
+            var activity = new Microsoft.Maui.MauiAppCompatActivity();
+            activity.PerformCreate(null);
+            activity.PerformResume();
+            return new Phone(activity);
+        });
+    }
+
+    /// <summary>Presses and releases a key, as the handheld's keypad delivers it to the activity.</summary>
+    public void Key(int code, bool down)
+    {
+        UiThread.Current.Invoke(() => Activity.DispatchKeyEvent(new KeyEvent(down ? KeyEventActions.Down : KeyEventActions.Up, (Keycode)code)));
+    }
+
+    public void Stop() => UiThread.Current.Invoke(Activity.PerformDestroy);
+}

@@ -1,0 +1,80 @@
+// Stand-in for Android on the handheld: the console that shows the screen and takes the user's input.
+using Microsoft.Maui.Handheld;
+using Stubs.Device;
+using Stubs.Handheld;
+
+var dataFolder = args.SkipWhile(a => a != "--data").Skip(1).FirstOrDefault() ?? Phone.DefaultDataFolder;
+var phone = Phone.Start(dataFolder);
+phone.Screen.Shown += text => Console.WriteLine($"  > {text}");
+Console.WriteLine($"CynoTec on the handheld (data in {dataFolder}). Type 'help' for the commands.");
+Show();
+
+string? line;
+while ((line = Console.ReadLine()) != null)
+{
+    var words = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+    if (words.Length == 0) continue;
+    var rest = words.Length > 1 ? words[1] : "";
+    try
+    {
+        switch (words[0].ToLowerInvariant())
+        {
+            case "show": break;
+            case "tap": phone.Screen.Tap(rest); break;
+            case "type": { var (field, text) = Split(rest); phone.Screen.Type(field, text); break; }
+            case "check": { var (label, state) = Split(rest); phone.Screen.Check(label, state == "" ? null : state == "on"); break; }
+            case "pick": { var (picker, item) = Split(rest); phone.Screen.Pick(picker, item); break; }
+            case "answer": { var (button, text) = Split(rest); phone.Screen.Answer(button, text == "" ? null : text); break; }
+            case "back": phone.Screen.Back(); break;
+            case "key": phone.Key(int.Parse(rest), true); Thread.Sleep(300); phone.Key(int.Parse(rest), false); break;
+            case "keydown": phone.Key(int.Parse(rest), true); break;
+            case "keyup": phone.Key(int.Parse(rest), false); break;
+            case "barcode": SimulatedDevice.HoldBarcode(rest == "" ? null : rest); break;
+            case "qr": ZXing.Net.Maui.Controls.CameraBarcodeReaderView.ShowQrCode(rest); break;
+            case "wait": Thread.Sleep((int)(double.Parse(rest == "" ? "1" : rest) * 1000)); break;
+            case "quit": goto end;
+            case "help": Console.WriteLine(Help); continue;
+            default: Console.WriteLine("Unknown command; type 'help'."); continue;
+        }
+    }
+    catch (Exception ex)
+    {
+        Console.WriteLine($"! {ex.Message}");
+    }
+    Show();
+}
+end:
+phone.Stop();
+
+void Show()
+{
+    Thread.Sleep(300);
+    phone.Screen.WaitFor(() => UiThread.Current.IsIdle, 5);
+    Console.WriteLine(phone.Screen.Render());
+}
+
+// "field | text": the part before '|' names the field, button or picker, the part after is the value.
+static (string, string) Split(string rest)
+{
+    var parts = rest.Split('|', 2);
+    return (parts[0].Trim(), parts.Length > 1 ? parts[1].Trim() : "");
+}
+
+partial class Program
+{
+    const string Help = """
+        show                      show the screen again
+        tap <text>                tap a button, toolbar item or list row by its text
+        type <field> | <text>     type into the field with that placeholder or label
+        check <label> [| on|off]  tick, clear or toggle the check box or switch beside a label
+        pick <picker> | <item>    pick an item in a picker (by its title or label)
+        answer <button> [| text]  answer the open alert, action sheet or prompt
+        back                      the back button
+        key <code>                press and release a key (139, 280, 290, 293 are the triggers)
+        keydown <code> / keyup <code>
+        barcode <text>            hold a barcode in front of the barcode engine (no text: take it away)
+        qr <text>                 show a QR code with that text to the camera
+        wait [seconds]            wait
+        quit                      close the app
+        """;
+}

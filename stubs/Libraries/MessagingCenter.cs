@@ -1,0 +1,47 @@
+// Stand-in for MAUI's old public MessagingCenter (internal in MAUI 10).
+namespace Microsoft.Maui.Controls;
+
+/// <summary>Delivers a message to the subscribers of its sender type and name.</summary>
+public static class MessagingCenter
+{
+    private record Subscription(WeakReference Subscriber, Type SenderType, Type? ArgsType, string Message, Delegate Callback);
+
+    private static readonly List<Subscription> Subscriptions = new();
+
+    public static void Send<TSender>(TSender sender, string message) where TSender : class => Deliver(sender, message, null, null);
+
+    public static void Send<TSender, TArgs>(TSender sender, string message, TArgs args) where TSender : class => Deliver(sender, message, typeof(TArgs), args);
+
+    public static void Subscribe<TSender>(object subscriber, string message, Action<TSender> callback, TSender? source = null) where TSender : class =>
+        Add(subscriber, typeof(TSender), null, message, callback);
+
+    public static void Subscribe<TSender, TArgs>(object subscriber, string message, Action<TSender, TArgs> callback, TSender? source = null) where TSender : class =>
+        Add(subscriber, typeof(TSender), typeof(TArgs), message, callback);
+
+    public static void Unsubscribe<TSender>(object subscriber, string message) where TSender : class => Remove(subscriber, typeof(TSender), null, message);
+
+    public static void Unsubscribe<TSender, TArgs>(object subscriber, string message) where TSender : class => Remove(subscriber, typeof(TSender), typeof(TArgs), message);
+
+    private static void Add(object subscriber, Type sender, Type? args, string message, Delegate callback)
+    {
+        lock (Subscriptions) Subscriptions.Add(new(new WeakReference(subscriber), sender, args, message, callback));
+    }
+
+    private static void Remove(object subscriber, Type sender, Type? args, string message)
+    {
+        lock (Subscriptions)
+            Subscriptions.RemoveAll(s => s.Subscriber.Target == subscriber && s.SenderType == sender && s.ArgsType == args && s.Message == message);
+    }
+
+    private static void Deliver(object sender, string message, Type? args, object? value)
+    {
+        List<Subscription> targets;
+        lock (Subscriptions)
+        {
+            Subscriptions.RemoveAll(s => !s.Subscriber.IsAlive);
+            targets = Subscriptions.Where(s => s.Message == message && s.ArgsType == args && s.SenderType.IsInstanceOfType(sender)).ToList();
+        }
+        foreach (var s in targets)
+            s.Callback.DynamicInvoke(args == null ? [sender] : [sender, value]);
+    }
+}

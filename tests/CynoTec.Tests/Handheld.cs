@@ -1,0 +1,68 @@
+using FreightServer;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Maui.Handheld;
+using Stubs.Handheld;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CynoTec.Tests;
+
+/// <summary>
+/// The app as the handheld starts it, on a fresh data folder, optionally with the freight server
+/// stand-in on loopback; each test gets its own and stops it at the end.
+/// </summary>
+public sealed class Handheld : IDisposable
+{
+    public Phone Phone { get; }
+    public WebApplication? Server { get; private set; }
+    public string DataFolder { get; } = Directory.CreateTempSubdirectory("cynotec-test-").FullName;
+    public Screen Screen => Phone.Screen;
+
+    public Handheld(bool server = false)
+    {
+        var url = "http://127.0.0.1:9";
+        if (server)
+        {
+            Server = FreightServerHost.Create(Path.Combine(DataFolder, "server"), "http://127.0.0.1:0");
+            Server.StartAsync().GetAwaiter().GetResult();
+            url = Server.Urls.First();
+        }
+        Environment.SetEnvironmentVariable("CYNOTEC_API_URL", url);
+        Environment.SetEnvironmentVariable("CYNOTEC_UPDATE_URL", url);
+        Phone = Phone.Start(Path.Combine(DataFolder, "handheld"));
+    }
+
+    public T Service<T>() where T : notnull =>
+        (T)IPlatformApplication.Current!.Services.GetService(typeof(T))!;
+
+    /// <summary>Waits for an open dialog with this title and presses a button on it.</summary>
+    public void Answer(string title, string button, string? text = null)
+    {
+        Assert.True(Screen.WaitFor(() => Screen.Dialogs.Any(d => d.Title == title)), $"no '{title}' dialog: {Screen.Render()}");
+        var dialog = Screen.Dialogs.Last(d => d.Title == title);
+        if (text != null) dialog.Text = text;
+        dialog.Press(button);
+    }
+
+    public bool Shown(string notice) => Screen.WaitFor(() => Screen.Notices.Any(n => n.Contains(notice)));
+
+    public void SignIn(string user = "operator", string password = "Freight#2024")
+    {
+        Answer("Welcome", "Ok");
+        SignInAgain(user, password);
+    }
+
+    /// <summary>Types the user and password again and taps Sign In.</summary>
+    public void SignInAgain(string user, string password)
+    {
+        Screen.Type("Email/Username", user);
+        Screen.Type("Password", password);
+        Screen.Tap("Sign In");
+    }
+
+    public void Dispose()
+    {
+        Phone.Stop();
+        Server?.StopAsync().GetAwaiter().GetResult();
+    }
+}

@@ -1,0 +1,78 @@
+using CynoTec.Services;
+using CynoTec.Views;
+
+namespace CynoTec.Tests;
+
+public class SignInTests
+{
+    [Fact]
+    public void Start_shows_the_sign_in_page_with_its_welcome()
+    {
+        using var app = new Handheld();
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is SignInPage));
+        app.Answer("Welcome", "Ok");
+    }
+
+    [Fact]
+    public async Task Sign_in_stores_the_session_and_the_first_device_settings()
+    {
+        using var app = new Handheld(server: true);
+        app.Screen.Check("Save Password", true);
+        app.SignIn();
+        Assert.True(app.Screen.WaitFor(() => SecureStorage.GetAsync("user_token").Result != null));
+        Assert.Equal("operator", await SecureStorage.GetAsync("username"));
+        var settings = await app.Service<IDatabaseService>().GetDeviceSettingsAsync(1);
+        Assert.Equal("operator", settings.Username);
+        Assert.True(settings.SavePassword);
+    }
+
+    [Fact]
+    public void Sign_in_refusals_show_their_messages()
+    {
+        using var app = new Handheld();
+        app.Answer("Welcome", "Ok");
+        app.Screen.Tap("Sign In");
+        app.Answer("Error", "Ok");
+
+        app.SignInAgain("operator", "wrong");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Dialogs.Any(d => d.Message == "Authentication Failed")));
+        app.Answer("Error", "Ok");
+
+        app.SignInAgain("pending", "Pending#2024");
+        app.Answer("Account not confirmed", "Yes");
+
+        app.SignInAgain("newhire", "Temp#2024");
+        app.Answer("Password Reset", "Ok", "NewSecret#2025");
+        Assert.True(app.Screen.WaitFor(() => SecureStorage.GetAsync("username").Result == "newhire"));
+    }
+
+    [Fact]
+    public void Forgot_password_sends_a_code_to_a_known_user_only()
+    {
+        using var app = new Handheld();
+        app.Answer("Welcome", "Ok");
+        app.Screen.Type("Email/Username", "operator");
+        app.Screen.Tap("Forgot Password");
+        app.Answer("Forgot Password", "Cancel");
+
+        app.Screen.Type("Email/Username", "nobody");
+        app.Screen.Tap("Forgot Password");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Dialogs.Any(d => d.Message!.StartsWith("Failed to initiate password reset"))));
+    }
+
+    [Fact]
+    public async Task An_expired_token_is_refreshed_through_the_sign_in_service()
+    {
+        using var app = new Handheld();
+        app.SignIn();
+        Assert.True(app.Screen.WaitFor(() => SecureStorage.GetAsync("user_token").Result != null));
+        var old = await SecureStorage.GetAsync("user_token");
+        await SecureStorage.SetAsync("user_token_expiration", DateTime.UtcNow.AddMinutes(-1).Ticks.ToString());
+
+        var token = await app.Service<IAuthenticationService>().ValidateToken();
+
+        Assert.NotNull(token);
+        Assert.NotEqual(old, token);
+        Assert.True(new DateTime(long.Parse((await SecureStorage.GetAsync("user_token_expiration"))!)) > DateTime.UtcNow);
+    }
+}
