@@ -20,9 +20,21 @@ public partial class App : Application
         MainPage = new AppShell();
     }
 
-    /// <summary>Checks once, when the app starts, whether a newer version is offered.</summary>
+    /// <summary>
+    /// Starts the UHF reader and checks once whether a newer version is offered, when the app
+    /// starts.
+    /// </summary>
     protected override void OnStart()
     {
+        UHFHelper.Init();
         IPlatformApplication.Current?.Services.GetService<IAWSService>()?.CheckVersionInfoAsync();
+    }
+
+    /// <summary>The reader is released when the app's window is destroyed.</summary>
+    protected override Window CreateWindow(IActivationState? activationState)
+    {
+        var window = base.CreateWindow(activationState);
+        window.Destroying += (s, e) => UHFHelper.Release();
+        return window;
     }
 }

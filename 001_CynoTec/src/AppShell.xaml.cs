@@ -1,3 +1,5 @@
+using CynoTec.Views;
+
 namespace CynoTec;
 
 public partial class AppShell : Shell
@@ -5,5 +7,6 @@ public partial class AppShell : Shell
     public AppShell()
     {
         InitializeComponent();
+        Routing.RegisterRoute(nameof(ConfigPage), typeof(ConfigPage));
     }
 }

@@ -30,6 +30,8 @@ while ((line = Console.ReadLine()) != null)
             case "keydown": phone.Key(int.Parse(rest), true); break;
             case "keyup": phone.Key(int.Parse(rest), false); break;
             case "barcode": SimulatedDevice.HoldBarcode(rest == "" ? null : rest); break;
+            case "tag": { var w = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries); SimulatedDevice.PutTag(w[0], w.ElementAtOrDefault(1), w.ElementAtOrDefault(2), w.ElementAtOrDefault(3)); break; }
+            case "untag": if (rest == "") SimulatedDevice.ClearTags(); else SimulatedDevice.RemoveTag(rest); break;
             case "qr": ZXing.Net.Maui.Controls.CameraBarcodeReaderView.ShowQrCode(rest); break;
             case "wait": Thread.Sleep((int)(double.Parse(rest == "" ? "1" : rest) * 1000)); break;
             case "quit": goto end;
@@ -73,6 +75,8 @@ partial class Program
         key <code>                press and release a key (139, 280, 290, 293 are the triggers)
         keydown <code> / keyup <code>
         barcode <text>            hold a barcode in front of the barcode engine (no text: take it away)
+        tag <epc> [tid] [user] [password]   put a tag in the reader's field (hex; TID and USER memory, access password)
+        untag [epc]               take a tag (no EPC: all tags) out of the reader's field
         qr <text>                 show a QR code with that text to the camera
         wait [seconds]            wait
         quit                      close the app

@@ -46,6 +46,14 @@ public sealed class Handheld : IDisposable
 
     public bool Shown(string notice) => Screen.WaitFor(() => Screen.Notices.Any(n => n.Contains(notice)));
 
+    /// <summary>Does something on the screen and waits for the notice (a toast, a beep) it brings.</summary>
+    public void Expect(string notice, Action action)
+    {
+        var seen = Screen.Notices.Count;
+        action();
+        Assert.True(Screen.WaitFor(() => Screen.Notices.Skip(seen).Any(n => n.Contains(notice))), $"no '{notice}': {Screen.Render()}");
+    }
+
     public void SignIn(string user = "operator", string password = "Freight#2024")
     {
         Answer("Welcome", "Ok");

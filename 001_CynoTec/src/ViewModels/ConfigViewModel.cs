@@ -7,6 +7,7 @@ using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Core;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
+using CynoTec.Utils;
 
 namespace CynoTec.ViewModels
 {

@@ -14,6 +14,12 @@ public partial class ConfigPage : ContentPage
         BindingContext = configViewModel = new ConfigViewModel();
     }
 
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        GetConfig();
+    }
+
     /// <summary>
     /// Refreshes frequency, power and session only; the memory area is not read here.
     /// </summary>

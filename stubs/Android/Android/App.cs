@@ -106,3 +106,20 @@ namespace _Microsoft.Android.Resource.Designer
 {
     public class ResourceConstant { }
 }
+
+namespace Android.Media
+{
+    public enum Stream { Notification = 5 }
+
+    public enum Tone { PropBeep = 27 }
+
+    /// <summary>The device's tone generator; the handheld shows each tone on its screen.</summary>
+    public class ToneGenerator(Stream streamType, int volume)
+    {
+        public bool StartTone(Tone toneType, int durationMs)
+        {
+            Microsoft.Maui.Handheld.Screen.Current.Notify($"[beep] {toneType} {durationMs} ms");
+            return true;
+        }
+    }
+}

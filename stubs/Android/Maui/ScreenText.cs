@@ -101,12 +101,14 @@ public sealed partial class Screen
     private static bool Same(string? a, string b) => string.Equals(a?.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
 
     /// <summary>The input that a label with this text stands beside (the next input after it).</summary>
-    private T? Beside<T>(string label) where T : Element
+    private T? Beside<T>(string label, Func<T, bool>? match = null) where T : Element
     {
         var all = Visible().ToList();
         var at = all.FindIndex(e => e is Label l && Same(l.Text, label));
-        return at < 0 ? null : all.Skip(at + 1).OfType<T>().FirstOrDefault();
+        return at < 0 ? null : all.Skip(at + 1).OfType<T>().FirstOrDefault(match ?? (_ => true));
     }
+
+    private static bool IsInput(View view) => view is InputView or Picker or CheckBox or Switch;
 
     /// <summary>
     /// Runs a user action on the UI thread; while what it looks for is not on the screen (or not
@@ -176,7 +178,7 @@ public sealed partial class Screen
     /// <summary>Ticks or clears the check box or switch beside a label; toggles when no state is given.</summary>
     public void Check(string label, bool? on = null) => Act(() =>
     {
-        var element = Beside<View>(label);
+        var element = Beside<View>(label, IsInput);
         switch (element)
         {
             case CheckBox box: box.IsChecked = on ?? !box.IsChecked; break;
@@ -195,6 +197,18 @@ public sealed partial class Screen
         if (index < 0) throw new InvalidOperationException($"'{picker}' has no item '{item}'");
         found.SelectedIndex = index;
     });
+
+    /// <summary>What the field, picker, check box or switch with that placeholder, title or label shows.</summary>
+    public string? ValueOf(string label) => UiThread.Current.Invoke(() =>
+        (Visible().OfType<View>().FirstOrDefault(v => v is InputView i && Same(i.Placeholder, label) || v is Picker p && Same(p.Title, label))
+            ?? Beside<View>(label, IsInput)) switch
+        {
+            InputView input => input.Text,
+            Picker picker => picker.SelectedItem?.ToString(),
+            CheckBox box => box.IsChecked.ToString(),
+            Switch toggle => toggle.IsToggled.ToString(),
+            _ => throw new InvalidOperationException($"No field '{label}' on the screen"),
+        });
 
     /// <summary>Answers the open dialog: presses a button, typing the text first into a prompt.</summary>
     public void Answer(string button, string? text = null) => Act(() =>

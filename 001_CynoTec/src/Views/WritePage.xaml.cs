@@ -1,0 +1,9 @@
+namespace CynoTec.Views;
+
+public partial class WritePage : ContentPage
+{
+	public WritePage()
+	{
+		InitializeComponent();
+	}
+}
