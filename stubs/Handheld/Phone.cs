@@ -16,6 +16,8 @@ public sealed class Phone
     public Microsoft.Maui.MauiAppCompatActivity Activity { get; }
     public Screen Screen => Screen.Current;
 
+    private bool _stopped;
+
     private Phone(Microsoft.Maui.MauiAppCompatActivity activity) => Activity = activity;
 
     public static string DefaultDataFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cynotec", "handheld");
@@ -41,5 +43,12 @@ public sealed class Phone
         UiThread.Current.Invoke(() => Activity.DispatchKeyEvent(new KeyEvent(down ? KeyEventActions.Down : KeyEventActions.Up, (Keycode)code)));
     }
 
-    public void Stop() => UiThread.Current.Invoke(Activity.PerformDestroy);
+    /// <summary>Closes the app and ends its process: the activity is destroyed, then the app's services go.</summary>
+    public void Stop()
+    {
+        if (_stopped) return;
+        _stopped = true;
+        UiThread.Current.Invoke(Activity.PerformDestroy);
+        (Microsoft.Maui.MauiApplication.Current.Services as IDisposable)?.Dispose();
+    }
 }

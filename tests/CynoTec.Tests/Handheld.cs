@@ -29,6 +29,9 @@ public sealed class Handheld : IDisposable
         }
         Environment.SetEnvironmentVariable("CYNOTEC_API_URL", url);
         Environment.SetEnvironmentVariable("CYNOTEC_UPDATE_URL", url);
+        // A new process starts with the app's statics unset.
+        CynoTec.App.AppDeviceSettings = null!;
+        CynoTec.App.SmallFleetMembersList = null;
         Phone = Phone.Start(Path.Combine(DataFolder, "handheld"));
     }
 
@@ -42,6 +45,18 @@ public sealed class Handheld : IDisposable
         var dialog = Screen.Dialogs.Last(d => d.Title == title);
         if (text != null) dialog.Text = text;
         dialog.Press(button);
+    }
+
+    /// <summary>Polls on the test's thread (not the UI thread), for conditions that wait on the app's tasks.</summary>
+    public static bool Until(Func<bool> condition, int seconds = 20)
+    {
+        var until = DateTime.UtcNow.AddSeconds(seconds);
+        while (!condition())
+        {
+            if (DateTime.UtcNow > until) return false;
+            Thread.Sleep(50);
+        }
+        return true;
     }
 
     public bool Shown(string notice) => Screen.WaitFor(() => Screen.Notices.Any(n => n.Contains(notice)));

@@ -215,7 +215,7 @@ public partial class SignInViewModel : ObservableObject
             await _secureStorage.SetAsync("user_sub", _userSub);
             await _secureStorage.SetAsync("username", _user.Username);
 
-            App.AppDeviceSettings ??= new DeviceSettings();
+            App.AppDeviceSettings ??= Settings;
             App.AppDeviceSettings.Username = Settings.Username = _user.Username;
             App.AppDeviceSettings.UserSub = Settings.UserSub = _userSub;
 

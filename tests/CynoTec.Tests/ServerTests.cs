@@ -1,0 +1,190 @@
+using System.Net;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using CynoTec.Models;
+using CynoTec.Services;
+using Microsoft.Maui.Handheld;
+
+namespace CynoTec.Tests;
+
+/// <summary>The jobs that talk to the freight server, with its stand-in running on loopback.</summary>
+public class ServerTests
+{
+    const string Guid1 = "c0000000-0000-4000-8000-000000000001";
+
+    static Handheld SignedIn()
+    {
+        var app = new Handheld(server: true);
+        app.SignIn();
+        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.Count == 2), app.Screen.Render());
+        return app;
+    }
+
+    static async Task<JsonNode?> OnServer(Handheld app, string shippingId)
+    {
+        var response = await new HttpClient().GetAsync($"{Environment.GetEnvironmentVariable("CYNOTEC_API_URL")}/freight/{shippingId}");
+        return response.StatusCode == HttpStatusCode.NotFound ? null : JsonNode.Parse(await response.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task Sign_in_syncs_everything_the_server_holds()
+    {
+        using var app = SignedIn();
+        var db = app.Service<IDatabaseService>();
+        Assert.True(Handheld.Until(() => db.GetPickListsAsync().Result.Count == 1 && db.GetTagAsync("T0003").Result != null
+            && app.Service<ITenderDatabase>().GetAllTendersAsync().Result.Count == 2 && db.GetFleetMembersAsync().Result.Count == 3
+            && db.GetDeviceSettingsAsync(1).Result?.ProcessorFreightTypes.Count == 4));
+        var settings = await db.GetDeviceSettingsAsync(1);
+        Assert.Equal("HFC", settings.ProcessorPrepend);
+        Assert.Contains("Delivered", settings.ProcessorFreightStatus);
+        Assert.Equal(3, settings.ProcessorZoneOptions.Count);
+        Assert.Contains("NAK", settings.DestinationSuggestions);
+        Assert.Equal("Osprey run", (await db.GetPickListsAsync())[0].Name);
+    }
+
+    [Fact]
+    public async Task The_next_sync_sends_local_edits_and_new_items()
+    {
+        using var app = SignedIn();
+        var db = app.Service<IDatabaseService>();
+        var item = (await db.GetFreightAsync()).Single(f => f.GUID == Guid1);
+        item.VesselName = "Edited here";
+        item.WebSynced = false;
+        await db.SaveFreightAsync(item);
+        await db.SaveFreightAsync(new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-2001", WebSynced = false });
+
+        await app.Service<IFreightSyncService>().SyncIfConnected();
+
+        Assert.Equal("Edited here", (string?)(await OnServer(app, "HFC-1001"))!["vesselName"]);
+        Assert.NotNull(await OnServer(app, "HFC-2001"));
+        Assert.All(await db.GetFreightAsync(), f => Assert.True(f.WebSynced));
+    }
+
+    [Fact]
+    public async Task With_the_server_down_the_local_data_stays_and_the_sync_retries_in_the_background()
+    {
+        Environment.SetEnvironmentVariable("CYNOTEC_SYNC_RETRY_SECONDS", "1");
+        try
+        {
+            using var app = SignedIn();
+            var url = app.Server!.Urls.First();
+            await app.Server.StopAsync();
+            var seen = app.Screen.Notices.Count;
+            var db = app.Service<IDatabaseService>();
+            await db.SaveFreightAsync(new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-4001", WebSynced = false });
+
+            await app.Service<IFreightSyncService>().SyncIfConnected();
+
+            Assert.Equal(3, (await db.GetFreightAsync()).Count);
+            Assert.Contains(app.Screen.Notices.Skip(seen), n => n.Contains("Sync unavailable. Retrying in background..."));
+
+            await using var again = FreightServer.FreightServerHost.Create(Path.Combine(app.DataFolder, "server"), url);
+            await again.StartAsync();
+            Assert.True(Handheld.Until(() => OnServer(app, "HFC-4001").Result != null));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("CYNOTEC_SYNC_RETRY_SECONDS", null);
+        }
+    }
+
+    [Fact]
+    public async Task Photos_go_up_to_the_server_and_come_down_to_a_new_device()
+    {
+        using var app = SignedIn();
+        var freight = (FreightService)app.Service<IFreightService>();
+        var item = await freight.GetFreightByGUIDAsync(Guid1);
+        var photo = Path.Combine(app.DataFolder, "crate.jpg");
+        await File.WriteAllBytesAsync(photo, [0xFF, 0xD8, 1, 2, 3]);
+        var other = Path.Combine(app.DataFolder, "label.png");
+        await File.WriteAllBytesAsync(other, [0x89, 0x50, 4, 5]);
+
+        var attachment = await freight.UploadFileAsync(photo, Guid1);
+        Assert.NotNull(attachment);
+        item.Attachments.Add(attachment);
+        item.Attachments.Add(new FreightAttachment { GUID = Guid1, FileName = "label.png" });
+        Assert.True(await freight.UploadAttachmentAsync(item, other, Guid1));
+        Assert.True(item.Attachments.Single(a => a.FileName == "label.png").IsWebSynced);
+        Assert.False(item.Attachments.Single(a => a.FileName == "crate.jpg").IsWebSynced);
+        Assert.True(await freight.UpdateFreightAsync(item));
+        var server = app.Server!.Urls.First();
+        Assert.Equal([0xFF, 0xD8, 1, 2, 3], await new HttpClient().GetByteArrayAsync($"{server}/files/{Guid1}/crate.jpg"));
+
+        // A second device, on the same server, gets the photo with the freight item.
+        app.Phone.Stop();
+        Environment.SetEnvironmentVariable("CYNOTEC_API_URL", server);
+        var second = Stubs.Handheld.Phone.Start(Path.Combine(app.DataFolder, "second"));
+        try
+        {
+            Answer(second.Screen, "Welcome");
+            second.Screen.Type("Email/Username", "operator");
+            second.Screen.Type("Password", "Freight#2024");
+            second.Screen.Tap("Sign In");
+            var file = Path.Combine(app.DataFolder, "second", "Attachments", Guid1, "label.png");
+            Assert.True(Handheld.Until(() => File.Exists(file)));
+            Assert.Equal([0x89, 0x50, 4, 5], await File.ReadAllBytesAsync(file));
+        }
+        finally { second.Stop(); }
+    }
+
+    static void Answer(Screen screen, string title)
+    {
+        Assert.True(screen.WaitFor(() => screen.Dialogs.Any(d => d.Title == title)));
+        screen.Dialogs.First(d => d.Title == title).Press("Ok");
+    }
+
+    [Fact]
+    public async Task Freight_calls_reach_the_server()
+    {
+        using var app = SignedIn();
+        var freight = (FreightService)app.Service<IFreightService>();
+
+        Assert.Equal(2, (await freight.GetAllFreightAsync()).Count);
+        Assert.Equal(Guid1, (await freight.GetFreightByIdAsync("HFC-1001")).GUID);
+        Assert.Equal("E28011700000020A1B2C0003", (await freight.GetTagByCodeAsync("QR-T0003"))["epc_code"]);
+
+        var item = await freight.GetFreightByGUIDAsync(Guid1);
+        item.pkg_location = new PkgLocation { Lat = 57.05, Lng = -135.33 };
+        item.VesselName = "Not sent with a location";
+        Assert.True(await freight.UpdateFreightAsync(item, locationOnly: true));
+        var onServer = (await OnServer(app, "HFC-1001"))!;
+        Assert.Equal(57.05, (double)onServer["pkg_location"]!["lat"]!);
+        Assert.NotEqual("Not sent with a location", (string?)onServer["vesselName"]);
+
+        var created = new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-3001", UpdatedTimeUnix = DateTimeOffset.UtcNow.ToUnixTimeSeconds() };
+        Assert.True(await freight.UpdateFreightAsync(created, createFreight: true));
+        Assert.NotNull(await OnServer(app, "HFC-3001"));
+        Assert.Equal(["HFC-3001"], (await freight.GetRecentFreightAsync()).Select(f => f.ShippingID));
+
+        Assert.True(await freight.DeleteFreightAsync("HFC-1002"));
+        Assert.Null(await OnServer(app, "HFC-1002"));
+        Assert.DoesNotContain(await freight.GetLocalFreightAsync(), f => f.ShippingID == "HFC-1002");
+    }
+
+    [Fact]
+    public async Task Without_a_valid_token_freight_comes_from_the_local_store()
+    {
+        using var app = new Handheld(server: true);
+        var freight = (FreightService)app.Service<IFreightService>();
+        var local = new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "LOCAL-1" };
+
+        Assert.False(await freight.UpdateFreightAsync(local));
+        Assert.Equal(["LOCAL-1"], (await freight.GetAllFreightAsync()).Select(f => f.ShippingID));
+        Assert.False((await freight.GetLocalFreightAsync())[0].WebSynced);
+    }
+
+    [Fact]
+    public async Task A_newer_version_on_the_server_is_offered_and_an_equal_one_is_not()
+    {
+        using var app = new Handheld(server: true);
+        app.Answer("Welcome", "Ok");
+        await Task.Delay(500);
+        Assert.DoesNotContain(app.Screen.Dialogs, d => d.Title == "Update Available");
+
+        await File.WriteAllTextAsync(Path.Combine(app.DataFolder, "server", "android", "androidversion.txt"), "1.2.0");
+        var check = UiThread.Current.Invoke(() => app.Service<IAWSService>().CheckVersionInfoAsync());
+        app.Answer("Update Available", "Yes");
+        Assert.True(await check);
+        Assert.Equal($"{app.Server!.Urls.First()}/android/scanner.apk", Essentials.Browser.LastOpened?.ToString());
+    }
+}
