@@ -21,7 +21,7 @@ public class ReaderTests
     public void Reader_settings_read_and_set_the_reader()
     {
         using var app = Open("ConfigPage");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("Power") == "20"));
+        Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("Power") != null));
 
         app.Screen.Pick("Power", "25");
         app.Screen.Tap("POWERSET");

@@ -175,6 +175,6 @@ public partial class SettingsViewModel : ObservableObject {
         // exception here skips the sign-out and the navigation.
         await _databaseService.SignOutDeleteAll();
         await _authenticationService.SignOut();
-        await Shell.Current.GoToAsync("/SignInPage");
+        await Shell.Current.GoToAsync("///SignInPage");
     }
 }

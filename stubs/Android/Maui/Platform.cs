@@ -24,12 +24,29 @@ namespace Microsoft.Maui
 
         public override void OnCreate()
         {
+            Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, AndroidFontNamedSizes>();
             var mauiApp = CreateMauiApp();
             Services = mauiApp.Services;
             Application = Services.GetRequiredService<IApplication>();
             Screen.Current.Attach(Application, new MauiContext(Services));
             base.OnCreate();
         }
+    }
+
+    /// <summary>Android's text sizes for the named font sizes (Small, Medium, Large…).</summary>
+    internal sealed class AndroidFontNamedSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+    {
+        public double GetNamedSize(Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+        {
+            Microsoft.Maui.Controls.NamedSize.Micro => 10,
+            Microsoft.Maui.Controls.NamedSize.Medium => 17,
+            Microsoft.Maui.Controls.NamedSize.Large => 22,
+            Microsoft.Maui.Controls.NamedSize.Body => 16,
+            Microsoft.Maui.Controls.NamedSize.Title => 24,
+            Microsoft.Maui.Controls.NamedSize.Subtitle => 16,
+            Microsoft.Maui.Controls.NamedSize.Caption => 12,
+            _ => 14,
+        };
     }
 
     /// <summary>The activity that hosts the app's window and puts it on the screen.</summary>

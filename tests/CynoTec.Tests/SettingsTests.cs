@@ -1,0 +1,53 @@
+using CynoTec.Services;
+using CynoTec.Views;
+using Microsoft.Maui.Handheld;
+
+namespace CynoTec.Tests;
+
+public class SettingsTests
+{
+    static Handheld OpenSettings()
+    {
+        var app = new Handheld(server: true);
+        app.SignIn();
+        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.Count == 2));
+        UiThread.Current.Invoke(() => Shell.Current.GoToAsync(nameof(SettingsPage))).Wait();
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is SettingsPage && app.Screen.ValueOf("Enable Audio") != null), app.Screen.Render());
+        return app;
+    }
+
+    [Fact]
+    public async Task Saved_settings_are_stored_and_used_by_the_app()
+    {
+        using var app = OpenSettings();
+        app.Screen.Check("Enable Audio", true);
+        app.Screen.Pick("Scan Power level", "24");
+        app.Screen.Tap("Save");
+        app.Answer("Success", "OK");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is not SettingsPage));
+
+        var stored = await app.Service<IDatabaseService>().GetDeviceSettingsAsync(1);
+        Assert.True(stored.EnableAudio);
+        Assert.Equal(24, stored.ScanModePower);
+        Assert.Equal(24, App.AppDeviceSettings.ScanModePower);
+    }
+
+    [Fact]
+    public void Config_opens_the_reader_settings()
+    {
+        using var app = OpenSettings();
+        app.Screen.Tap("Config");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ConfigPage && app.Screen.ValueOf("Power") != null));
+    }
+
+    [Fact]
+    public async Task Sign_out_deletes_the_local_data_and_the_session()
+    {
+        using var app = OpenSettings();
+        app.Screen.Tap("Sign Out");
+        app.Answer("Confirm Sign Out", "Yes");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is SignInPage));
+        Assert.Empty(await app.Service<IDatabaseService>().GetFreightAsync());
+        Assert.Null(await SecureStorage.GetAsync("user_token"));
+    }
+}
