@@ -9,5 +9,6 @@ public partial class AppShell : Shell
         InitializeComponent();
         Routing.RegisterRoute(nameof(SettingsPage), typeof(SettingsPage));
         Routing.RegisterRoute(nameof(ConfigPage), typeof(ConfigPage));
+        Routing.RegisterRoute(nameof(PickListDetailPage), typeof(PickListDetailPage));
     }
 }

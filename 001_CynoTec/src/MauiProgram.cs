@@ -24,11 +24,20 @@ public static class MauiProgram
         builder.Services.AddSingleton<IFreightService>(s => new FreightService(s.GetRequiredService<IDatabaseService>(), s.GetRequiredService<HttpClient>(), baseApiUrl, s.GetRequiredService<IAuthenticationService>()));
         builder.Services.AddSingleton<IFreightSyncService, FreightSyncService>();
         builder.Services.AddSingleton<IPickListSyncService>(s => new PickListSyncService(s.GetRequiredService<IDatabaseService>(), s.GetRequiredService<IAuthenticationService>(), s.GetRequiredService<HttpClient>(), baseApiUrl));
+        builder.Services.AddSingleton<IPickListService, PickListService>();
+        builder.Services.AddSingleton<IRFIDScannerService, RFIDScannerService>();
 
         builder.Services.AddTransient<SignInViewModel>();
         builder.Services.AddTransient<SignInPage>();
         builder.Services.AddTransient<SettingsViewModel>();
         builder.Services.AddTransient<SettingsPage>();
+        builder.Services.AddTransient<FreightListViewModel>();
+        builder.Services.AddTransient<FreightListPage>();
+        builder.Services.AddTransient<PickLists>();
+        builder.Services.AddTransient<PickListDetailViewModel>();
+        builder.Services.AddTransient<PickListDetailPage>();
+        builder.Services.AddSingleton<ScanViewModel>();
+        builder.Services.AddTransient<ScanPage>();
 
         return builder.Build();
     }

@@ -13,12 +13,12 @@ namespace Stubs.Handheld;
 /// </summary>
 public sealed class Phone
 {
-    public Microsoft.Maui.MauiAppCompatActivity Activity { get; }
+    public MainActivity Activity { get; }
     public Screen Screen => Screen.Current;
 
     private bool _stopped;
 
-    private Phone(Microsoft.Maui.MauiAppCompatActivity activity) => Activity = activity;
+    private Phone(MainActivity activity) => Activity = activity;
 
     public static string DefaultDataFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cynotec", "handheld");
 
@@ -30,7 +30,7 @@ public sealed class Phone
         return UiThread.Current.Invoke(() =>
         {
             new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer).OnCreate();
-            var activity = new Microsoft.Maui.MauiAppCompatActivity();
+            var activity = new MainActivity();
             activity.PerformCreate(null);
             activity.PerformResume();
             return new Phone(activity);

@@ -33,6 +33,7 @@ while ((line = Console.ReadLine()) != null)
             case "tag": { var w = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries); SimulatedDevice.PutTag(w[0], w.ElementAtOrDefault(1), w.ElementAtOrDefault(2), w.ElementAtOrDefault(3)); break; }
             case "untag": if (rest == "") SimulatedDevice.ClearTags(); else SimulatedDevice.RemoveTag(rest); break;
             case "qr": ZXing.Net.Maui.Controls.CameraBarcodeReaderView.ShowQrCode(rest); break;
+            case "photo": HandheldMediaPicker.Next(rest == "" ? null : rest); break;
             case "wait": Thread.Sleep((int)(double.Parse(rest == "" ? "1" : rest) * 1000)); break;
             case "quit": goto end;
             case "help": Console.WriteLine(Help); continue;
@@ -78,6 +79,7 @@ partial class Program
         tag <epc> [tid] [user] [password]   put a tag in the reader's field (hex; TID and USER memory, access password)
         untag [epc]               take a tag (no EPC: all tags) out of the reader's field
         qr <text>                 show a QR code with that text to the camera
+        photo <file>              hand the camera a photo file: the next photo taken or picked
         wait [seconds]            wait
         quit                      close the app
         """;

@@ -168,7 +168,7 @@ public class FreightService : IFreightService
             {
                 // Update local database on successful API call
                 freight.WebSynced = true;
-                _databaseService.SaveFreightAsync(freight);
+                await _databaseService.SaveFreightAsync(freight);
                 return true;
             }
 

@@ -8,6 +8,8 @@ public interface IDatabaseService
     Task<bool> SaveFreightAsync(FreightItem item);
     Task<int> DeleteFreightAsync(FreightItem item);
     Task<FreightItem> GetFreightByRfidAsync(string rfidEpc);
+    Task<FreightItem> GetFreightByShippingIdAsync(string shippingId);
+    Task<FreightItem> GetFreightByShippingGUIDAsync(string Id);
     Task<DeviceSettings> GetDeviceSettingsAsync(int id);
     Task<int> SaveDeviceSettingsAsync(DeviceSettings item);
     Task SignOutDeleteAll();
@@ -17,6 +19,7 @@ public interface IDatabaseService
     Task<ProcessorModel> DownloadProcessorInfo();
     Task<TagItem> GetTagAsync(string tagId);
     Task<bool> SaveTagAsync(TagItem tag);
+    Task<List<TagItem>> GetAllTagsAsync();
     Task<List<PickList>> GetPickListsAsync();
     Task SavePickListAsync(PickList pickList);
 }

@@ -8,4 +8,7 @@ public interface IFreightService
     Task<List<FreightItem>> GetRecentFreightAsync(int limit = 100);
     Task<bool> SyncWithServerAsync();
     Task<List<TagItem>> GetTagsAsync();
+    Task<List<FreightItem>> GetLocalFreightAsync();
+    Task<Dictionary<string, string>> GetTagByCodeAsync(string code);
+    Task<bool> UploadAttachmentAsync(FreightItem freight, string filePath, string guid, string fileName = null);
 }

@@ -42,7 +42,7 @@ namespace CynoTec.ViewModels
             VesselName = freight.VesselName;
             Destination = freight.Destination;
             Status = freight.Status;
-            LastUpdatedDate = freight.LastUpdatedDate;
+            LastUpdatedDate = freight.LastUpdatedDateLocal;
             RfidEpc = freight.RfidEpc;
             GUID = freight.GUID;
             // The model's Notes feed PublicNotes.

@@ -87,6 +87,8 @@ namespace CynoTec.ViewModels
         [ObservableProperty]
         private string searchQuery;
 
+        partial void OnSearchQueryChanged(string value) => SearchPackages();
+
         private ObservableCollection<PickListPackage> filteredPackages;
 
         public ObservableCollection<PickListPackage> FilteredPackages
@@ -114,10 +116,9 @@ namespace CynoTec.ViewModels
             _scannerService = scannerService;
             FilteredPackages = new ObservableCollection<PickListPackage>();
             AvailableTenders = new ObservableCollection<TenderItem>();
-            // Setting the property here fires OnIsFilterEnabledChanged, so the scanner filter is
-            // pushed once during construction, before any pick list is assigned; with the filter
-            // on and no list yet, it is set to an empty set.
-            IsFilterEnabled = _scannerService.IsFilterEnabled;
+            // The field, not the property: OnIsFilterEnabledChanged would push this page's filter
+            // before any pick list is assigned, an empty set that turns the scanner's filter off.
+            isFilterEnabled = _scannerService.IsFilterEnabled;
             // The scanner service can change its filter state from elsewhere; this keeps
             // IsFilterEnabled in step, which in turn re-runs ToggleScanFilter through
             // OnIsFilterEnabledChanged.
@@ -150,7 +151,7 @@ namespace CynoTec.ViewModels
         {
             // Without a tender id there is nothing to look up, so SelectedTender keeps its
             // previous value.
-            if (PickListItem?.Tender_id == null) return;
+            if (string.IsNullOrEmpty(PickListItem?.Tender_id)) return;
             try
             {
                 var tender = await _tenderDatabase.GetTenderAsync(PickListItem.Tender_id);
@@ -303,7 +304,7 @@ namespace CynoTec.ViewModels
                 // Swaps in a new list instance holding the same package objects; the status was
                 // already changed in place above, so only the list reference differs afterwards.
                 PickListItem.Packages = new List<PickListPackage>(PickListItem.Packages);
-                UpdateFilteredPackages();
+                SearchPackages();
                 // Each package status change saves the whole pick list, and errors there are shown
                 // by SaveChangesAsync's own alert.
                 await SaveChangesAsync();

@@ -37,7 +37,7 @@ namespace CynoTec.Views
                     member,
                     previousTenderGUID,
                     tagIDs,
-                    null);
+                    parentViewModel);
                 
                 BindingContext = _viewModel;
                 // The reader power is set to the check-in level each time this page is built.

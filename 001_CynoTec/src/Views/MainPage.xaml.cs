@@ -155,7 +155,7 @@ public partial class FreightListPage : ContentPage
             var idLabel = new Label();
             Grid.SetColumn(idLabel, 1);
             Grid.SetRowSpan(idLabel, 2);
-            idLabel.SetBinding(Label.TextProperty, "Item.ReadingIdDisplay");
+            idLabel.SetBinding(Label.TextProperty, "Item.ShippingID");
             rowGrid.Children.Add(idLabel);
 
             return new Border

@@ -227,7 +227,7 @@ public partial class ScanPage : ContentPage
         var scanHeader = CreateColumnHeader(40, 90, 90, 75, 120, 120, 150, 150, 75, 200, 200);
         scanHeader.Children.Add(CreateSelectAllCheckBox(OnScanModeSelectAllCheckChanged));
         scanHeader.Children.Add(CreateSortButton(1, "Freight ID", "ShippingID", false));
-        scanHeader.Children.Add(CreateSortButton(2, "Tag", "RFID", false));
+        scanHeader.Children.Add(CreateSortButton(2, "Tag", "RfidEpc", false));
         scanHeader.Children.Add(CreateSortButton(3, "RSSI", "Rssi", false));
         scanHeader.Children.Add(CreateSortButton(4, "Vessel Name", "VesselName", false));
         scanHeader.Children.Add(CreateSortButton(5, "Destination", "Destination", false));
@@ -260,7 +260,7 @@ public partial class ScanPage : ContentPage
         receiveHeader.Children.Add(CreateSortButton(2, "Vessel Name", "VesselName", true));
         receiveHeader.Children.Add(CreateSortButton(3, "Freight ID", "ShippingID", true));
         receiveHeader.Children.Add(CreateSortButton(4, "RSSI", "Rssi", true));
-        receiveHeader.Children.Add(CreateSortButton(5, "Scans", "ScanCount", true));
+        receiveHeader.Children.Add(CreateSortButton(5, "Scans", "Count", true));
         receiveHeader.Children.Add(CreateSortButton(6, "Public Notes", "PublicNotes", true));
         receiveHeader.Children.Add(CreateSortButton(7, "Processor Notes", "ProcessorNotes", true));
         receivePanel.Children.Add(receiveHeader);

@@ -115,4 +115,53 @@ public partial class ScanPage : ContentPage
             return value;
         return null;
     }
+
+    /// <summary>The Receive-mode row template that InitializeComponent loads.</summary>
+    private sealed class en
+    {
+        public ScanPage root;
+        public object[] parentValues;
+        public object LoadDataTemplate() => root.CreateUhfTagTemplate().CreateContent();
+    }
+
+    /// <summary>The Scan-mode row template that InitializeComponent loads: a freight row with "Update RFID" on its swipe.</summary>
+    private sealed class em
+    {
+        public ScanPage root;
+        public object[] parentValues;
+
+        public object LoadDataTemplate()
+        {
+            var viewModel = new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(ScanViewModel));
+            var updateRfidItem = new SwipeItem { Text = "Update RFID", BackgroundColor = Color.FromArgb("#2196F3") };
+            updateRfidItem.SetBinding(MenuItem.CommandProperty, new Binding("UpdateRfidCommand", source: viewModel));
+            updateRfidItem.SetBinding(MenuItem.CommandParameterProperty, new Binding("."));
+
+            var grid = new Grid { Padding = new Thickness(5) };
+            foreach (var width in new double[] { 40, 90, 90, 75, 120, 120, 150, 150, 75, 200, 200 })
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(width) });
+            var tap = new TapGestureRecognizer();
+            tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("NavigateToDetailCommand", source: viewModel));
+            tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
+            grid.GestureRecognizers.Add(tap);
+
+            var checkBox = new CheckBox { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.Center, Margin = new Thickness(0, 0, 10, 0) };
+            checkBox.SetBinding(CheckBox.IsCheckedProperty, new Binding("IsSelected", BindingMode.OneWay));
+            checkBox.SetBinding(BindableObject.BindingContextProperty, new Binding("."));
+            checkBox.CheckedChanged += root.OnScanModeItemCheckChanged;
+            grid.Add(checkBox, 0);
+
+            var paths = new[] { "ShippingID", "RfidEpc", "Rssi", "VesselName", "Destination", "Status", "LastUpdatedDate", "ScanCount", "PublicNotes", "ProcessorNotes" };
+            for (int i = 0; i < paths.Length; i++)
+            {
+                var label = new Label();
+                if (i > 0) label.HorizontalTextAlignment = TextAlignment.Center;
+                label.SetBinding(Label.TextProperty, new Binding(paths[i]));
+                if (paths[i] == "VesselName")
+                    label.SetBinding(VisualElement.BackgroundColorProperty, new Binding("VesselName", converter: root.FindStaticResource("EmptyStringToColorConverter") as IValueConverter));
+                grid.Add(label, i + 1);
+            }
+            return new SwipeView { LeftItems = new SwipeItems { updateRfidItem }, Content = grid };
+        }
+    }
 }

@@ -324,7 +324,7 @@ public partial class ScanPage : ContentPage
                     if (string.IsNullOrEmpty(epc)) continue;
 
                     // Get the freight item from database
-                    var freightItem = await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
 
                     // An EPC with no stored freight item is skipped silently and not counted.
                     if (freightItem != null)
@@ -397,7 +397,7 @@ public partial class ScanPage : ContentPage
                     if (string.IsNullOrEmpty(epc)) continue;
 
                     // Get the freight item from database
-                    var freightItem = await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
 
                     // The steps below must stay in the same order as in the other bulk updates:
                     // set the field, stamp the time in UTC, save locally, send online, then
@@ -471,7 +471,7 @@ public partial class ScanPage : ContentPage
                     if (string.IsNullOrEmpty(epc)) continue;
 
                     // Get the freight item from database
-                    var freightItem = await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
 
                     if (freightItem != null)
                     {
@@ -542,7 +542,7 @@ public partial class ScanPage : ContentPage
                     if (string.IsNullOrEmpty(epc)) continue;
 
                     // Get the freight item from database
-                    var freightItem = await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
 
                     if (freightItem != null)
                     {

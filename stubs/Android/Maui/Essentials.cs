@@ -1,10 +1,11 @@
 // Stand-in for MAUI Essentials' Android implementations (device info, files, secure storage,
-// preferences, network, app info, browser, share) on the handheld.
+// preferences, network, app info, browser, share, camera and gallery) on the handheld.
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
+using Microsoft.Maui.Media;
 using Microsoft.Maui.Networking;
 using Microsoft.Maui.Storage;
 
@@ -32,6 +33,7 @@ public static class Essentials
         Set(typeof(AppInfo), "SetCurrent", new HandheldAppInfo(appAssembly));
         Set(typeof(Microsoft.Maui.ApplicationModel.Browser), "SetDefault", Browser);
         Set(typeof(Share), "SetDefault", new HandheldShare());
+        Set(typeof(MediaPicker), "SetDefault", new HandheldMediaPicker());
         typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
             .Invoke(null, [(Func<bool>)(() => !UiThread.Current.IsDispatchRequired), (Action<Action>)(a => UiThread.Current.Dispatch(a))]);
     }
@@ -148,4 +150,26 @@ public sealed class HandheldShare : IShare
     public Task RequestAsync(ShareTextRequest request) { Screen.Current.Notify($"Share text: {request.Text ?? request.Uri}"); return Task.CompletedTask; }
     public Task RequestAsync(ShareFileRequest request) { Screen.Current.Notify($"Share file: {request.File?.FullPath}"); return Task.CompletedTask; }
     public Task RequestAsync(ShareMultipleFilesRequest request) { Screen.Current.Notify($"Share files: {string.Join(", ", request.Files?.Select(f => f.FullPath) ?? [])}"); return Task.CompletedTask; }
+}
+
+/// <summary>
+/// The handheld's camera and gallery: the photo file handed to it (console or test) is what the
+/// next photo taken or picked returns; with none handed, the user cancelled (null).
+/// </summary>
+public sealed class HandheldMediaPicker : IMediaPicker
+{
+    private static string? _next;
+
+    public static void Next(string? path) => _next = path == null ? null : Path.GetFullPath(path);
+
+    private static Task<FileResult?> Take() =>
+        Task.FromResult(Interlocked.Exchange(ref _next, null) is { } path ? new FileResult(path) : null);
+
+    public bool IsCaptureSupported => true;
+    public Task<FileResult?> CapturePhotoAsync(MediaPickerOptions? options = null) => Take();
+    public Task<FileResult?> PickPhotoAsync(MediaPickerOptions? options = null) => Take();
+    public async Task<List<FileResult>> PickPhotosAsync(MediaPickerOptions? options = null) => await Take() is { } photo ? [photo] : [];
+    public Task<FileResult?> CaptureVideoAsync(MediaPickerOptions? options = null) => Task.FromResult<FileResult?>(null);
+    public Task<FileResult?> PickVideoAsync(MediaPickerOptions? options = null) => Task.FromResult<FileResult?>(null);
+    public Task<List<FileResult>> PickVideosAsync(MediaPickerOptions? options = null) => Task.FromResult(new List<FileResult>());
 }

@@ -48,7 +48,7 @@ public sealed partial class Screen
         Button button => $"({button.Text}){Disabled(button)}",
         CheckBox box => box.IsChecked ? "[x]" : "[ ]",
         Switch toggle => toggle.IsToggled ? "<on>" : "<off>",
-        Picker picker => $"<{picker.Title}: {picker.SelectedItem}>",
+        Picker picker => $"<{picker.Title}: {Display(picker, picker.SelectedItem)}>",
         ActivityIndicator { IsRunning: true } => "(working...)",
         _ => null,
     };
@@ -100,13 +100,28 @@ public sealed partial class Screen
 
     private static bool Same(string? a, string b) => string.Equals(a?.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
 
-    /// <summary>The input that a label with this text stands beside (the next input after it).</summary>
+    /// <summary>
+    /// The input that a label with this text stands beside: one in the label's own row (after it,
+    /// else before it), else the next one after it on the screen.
+    /// </summary>
     private T? Beside<T>(string label, Func<T, bool>? match = null) where T : Element
     {
+        match ??= _ => true;
         var all = Visible().ToList();
         var at = all.FindIndex(e => e is Label l && Same(l.Text, label));
-        return at < 0 ? null : all.Skip(at + 1).OfType<T>().FirstOrDefault(match ?? (_ => true));
+        if (at < 0) return null;
+        var layout = all[at].Parent as Layout;
+        var row = layout?.Children.OfType<T>().Where(match).ToList() ?? [];
+        var own = layout?.Children.IndexOf((IView)all[at]) ?? -1;
+        return row.FirstOrDefault(e => layout!.Children.IndexOf((IView)e) > own) ?? row.LastOrDefault()
+            ?? all.Skip(at + 1).OfType<T>().FirstOrDefault(match);
     }
+
+    /// <summary>A picker item as the picker shows it: through its ItemDisplayBinding's path, if any.</summary>
+    private static string? Display(Picker picker, object? item) =>
+        picker.ItemDisplayBinding is Binding { Path: { Length: > 0 } path } && path != "." && item != null
+            ? item.GetType().GetProperty(path)?.GetValue(item)?.ToString()
+            : item?.ToString();
 
     private static bool IsInput(View view) => view is InputView or Picker or CheckBox or Switch;
 
@@ -147,8 +162,9 @@ public sealed partial class Screen
         {
             if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
             {
-                tap.Command?.Execute(tap.CommandParameter);
-                typeof(TapGestureRecognizer).GetMethod("SendTapped", [typeof(View), typeof(Func<IElement?, Point?>)])?.Invoke(tap, [view, null]);
+                // SendTapped (internal) runs the command and raises Tapped, as a real tap does.
+                typeof(TapGestureRecognizer).GetMethod("SendTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic,
+                    [typeof(View), typeof(Func<IElement?, Point?>)])!.Invoke(tap, [view, null]);
                 return;
             }
             if (e.Parent is SelectableItemsView list)
@@ -159,7 +175,8 @@ public sealed partial class Screen
             }
             if (e.Parent is ListView listView)
             {
-                listView.SelectedItem = e.BindingContext;
+                // Selects the row and raises ItemTapped, as a real tap does.
+                listView.NotifyRowTapped(listView.ItemsSource.Cast<object>().ToList().IndexOf(e.BindingContext));
                 return;
             }
         }
@@ -193,7 +210,7 @@ public sealed partial class Screen
         var found = Visible().OfType<Picker>().FirstOrDefault(p => Same(p.Title, picker)) ?? Beside<Picker>(picker)
             ?? throw new InvalidOperationException($"No picker '{picker}' on the screen");
         var items = (found.ItemsSource as IList)?.Cast<object>().ToList() ?? found.Items.Cast<object>().ToList();
-        var index = items.FindIndex(i => Same(found.ItemDisplayBinding == null ? i?.ToString() : i?.ToString(), item));
+        var index = items.FindIndex(i => Same(Display(found, i), item));
         if (index < 0) throw new InvalidOperationException($"'{picker}' has no item '{item}'");
         found.SelectedIndex = index;
     });
@@ -204,7 +221,7 @@ public sealed partial class Screen
             ?? Beside<View>(label, IsInput)) switch
         {
             InputView input => input.Text,
-            Picker picker => picker.SelectedItem?.ToString(),
+            Picker picker => Display(picker, picker.SelectedItem),
             CheckBox box => box.IsChecked.ToString(),
             Switch toggle => toggle.IsToggled.ToString(),
             _ => throw new InvalidOperationException($"No field '{label}' on the screen"),

@@ -1,0 +1,208 @@
+using CynoTec.Models;
+using CynoTec.Services;
+using CynoTec.ViewModels;
+using CynoTec.Views;
+using Microsoft.Maui.Handheld;
+using Stubs.Device;
+
+namespace CynoTec.Tests;
+
+/// <summary>Create freight (J13) and bulk edit (J14), on the pages as the scan page opens them.</summary>
+public class CreateFreightTests
+{
+    const string Epc3 = "E28011700000020A1B2C0003";
+
+    /// <summary>Signs in (the sync fills the processor's options, tenders and tag catalogue), then opens the page.</summary>
+    static CreateFreightViewModel Open(Handheld app, string tenderGuid = "", Action? settings = null)
+    {
+        var db = SignInAndSync(app);
+        settings?.Invoke();
+        var tenderDb = app.Service<ITenderDatabase>();
+        var tenders = tenderDb.GetAllTendersAsync().Result;
+        var page = UiThread.Current.Invoke(() =>
+        {
+            var page = new CreateFreightPage(db, tenderDb, tenders, "EGE", null, tenderGuid, null, null);
+            Shell.Current.Navigation.PushModalAsync(page);
+            return page;
+        });
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page == page));
+        return page.ViewModel;
+    }
+
+    static IDatabaseService SignInAndSync(Handheld app)
+    {
+        app.SignIn();
+        var db = app.Service<IDatabaseService>();
+        Assert.True(SpinWait.SpinUntil(() => db.GetTagAsync("T0003").Result != null, 10000), "no tag catalogue");
+        return db;
+    }
+
+    static List<object?> Results<TSender>(string message) where TSender : class
+    {
+        var results = new List<object?>();
+        MessagingCenter.Subscribe<TSender, Dictionary<string, object>>(results, message, (_, d) => results.Add(d));
+        return results;
+    }
+
+    [Fact]
+    public void Trigger_collects_the_tags_in_the_readers_field_until_stopped()
+    {
+        using var app = new Handheld(server: true);
+        var vm = Open(app);
+        Assert.True(app.Shown("Init success!"));
+        SimulatedDevice.ClearTags();
+        SimulatedDevice.PutTag(Epc3);
+
+        app.Screen.Tap("SCAN");
+        Assert.True(app.Screen.WaitFor(() => vm.TagsList.Contains(Epc3)));
+        SimulatedDevice.PutTag("E2000000000000000000AAAA");
+        Assert.True(app.Screen.WaitFor(() => vm.TagsList.Count == 2));
+        app.Screen.Tap("STOP");
+        SimulatedDevice.PutTag("E2000000000000000000BBBB");
+        Thread.Sleep(300);
+        Assert.Equal([Epc3, "E2000000000000000000AAAA"], UiThread.Current.Invoke(() => vm.TagsList.ToList()));
+        SimulatedDevice.ClearTags();
+    }
+
+    [Fact]
+    public void Barcode_of_a_tag_code_or_qr_code_adds_its_epc_and_the_chip_removes_it()
+    {
+        using var app = new Handheld(server: true);
+        var vm = Open(app);
+        var page = (CreateFreightPage)app.Screen.Page!;
+        foreach (var code in new[] { "T0003", "QR-T0003" })
+        {
+            UiThread.Current.Invoke(() => page.HandleScannedBarcode(code));
+            Assert.True(app.Screen.WaitFor(() => vm.TagsList.SequenceEqual([Epc3])), code);
+            app.Screen.Tap("✕");
+            Assert.True(app.Screen.WaitFor(() => vm.TagsList.Count == 0));
+        }
+        UiThread.Current.Invoke(() => page.HandleScannedBarcode("NO-SUCH-TAG"));
+        Assert.True(app.Shown("Unknown tag: NO-SUCH-TAG"));
+    }
+
+    [Fact]
+    public void Hand_entry_keeps_capitals_digits_and_dashes_and_adds_the_tag()
+    {
+        using var app = new Handheld(server: true);
+        var vm = Open(app);
+        app.Screen.Type("Enter tag ID manually", "e280-ab c!");
+        app.Screen.Tap("Add Tag");
+        Assert.Equal(["E280-ABC"], vm.TagsList);
+        Assert.Contains("[Enter tag ID manually: ]", app.Screen.Render());
+    }
+
+    [Fact]
+    public void Create_sends_the_filled_form_and_closes()
+    {
+        using var app = new Handheld(server: true);
+        var vm = Open(app, tenderGuid: "b0000000-0000-4000-8000-000000000001");
+        var results = Results<CreateFreightPage>("CreateFreightCompleted");
+        UiThread.Current.Invoke(() => vm.AddTag(Epc3));
+        app.Screen.Type($"Note for {Epc3}", "fragile");
+        app.Screen.Tap("Vessel Name");
+        app.Screen.Tap("Sea Lark (Ben Ortiz)");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(Sea Lark (Ben Ortiz))")));
+        app.Screen.Type("Select a Destination", "NAK");
+        app.Screen.Type("Via Tender", "Osprey");
+        app.Screen.Pick("Select Package Type", "Pallet");
+        app.Screen.Pick("Select Package Status", "Received");
+        app.Screen.Type("Processor Notes", "check seal");
+        app.Screen.Type("Public Notes", "keep dry");
+        var photo = Path.Combine(app.DataFolder, "crate.jpg");
+        File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF]);
+        HandheldMediaPicker.Next(photo);
+        app.Screen.Tap("Add Photo");
+        Assert.True(app.Screen.WaitFor(() => vm.Photos.Count == 1));
+
+        app.Screen.Tap("Create");
+        Assert.True(app.Screen.WaitFor(() => results.Count == 1 && app.Screen.Page is not CreateFreightPage));
+        var sent = (Dictionary<string, object>)results[0]!;
+        Assert.Equal([Epc3], (List<string>)sent["Tags"]);
+        Assert.Equal("fragile", ((Dictionary<string, string>)sent["TagNotes"])[Epc3]);
+        Assert.Equal("f0000000-0000-4000-8000-000000000002", ((FleetMember)sent["FleetMember"]).MemberGuid);
+        Assert.Equal(("NAK", "Osprey", "b0000000-0000-4000-8000-000000000001", "Pallet", "Received", "check seal", "keep dry"),
+            ((string)sent["Destination"], (string)sent["Via"], (string)sent["TenderGuid"], (string)sent["PackageType"],
+             (string)sent["Status"], (string)sent["ProcessorNotes"], (string)sent["PublicNotes"]));
+        Assert.Equal(photo, Assert.Single((List<PhotoItem>)sent["Photos"]).Path);
+    }
+
+    [Fact]
+    public void Cancel_and_back_ask_then_send_nothing_and_close()
+    {
+        using var app = new Handheld(server: true);
+        Open(app);
+        var results = Results<CreateFreightPage>("CreateFreightCompleted");
+        app.Screen.Back();
+        app.Answer("Exit", "No");
+        Assert.True(app.Screen.Page is CreateFreightPage && results.Count == 0);
+        app.Screen.Tap("Cancel");
+        app.Answer("Cancel", "Yes");
+        Assert.True(app.Screen.WaitFor(() => results.Count == 1 && app.Screen.Page is not CreateFreightPage));
+        Assert.Null(results[0]);
+    }
+
+    [Fact]
+    public void Gallery_adds_the_photo_handed_nothing_when_cancelled_and_a_tap_removes_it()
+    {
+        using var app = new Handheld(server: true);
+        var vm = Open(app);
+        app.Screen.Tap("Select from Gallery");
+        Thread.Sleep(200);
+        Assert.Empty(vm.Photos);
+        HandheldMediaPicker.Next(typeof(CreateFreightTests).Assembly.Location);
+        app.Screen.Tap("Select from Gallery");
+        Assert.True(app.Screen.WaitFor(() => vm.Photos.Count == 1));
+        UiThread.Current.Invoke(() =>
+        {
+            var image = ((Layout)((CreateFreightPage)app.Screen.Page!).FindByName("PhotosContainer")).Children.OfType<ContentView>().Single().Content;
+            Assert.Equal(vm.Photos[0].Path, ((FileImageSource)((Image)image).Source).File);
+            var tap = (TapGestureRecognizer)((View)image).GestureRecognizers[0];
+            tap.Command.Execute(tap.CommandParameter);
+        });
+        Assert.Empty(vm.Photos);
+    }
+
+    [Fact]
+    public void Disable_settings_hide_their_own_fields()
+    {
+        using var app = new Handheld(server: true);
+        Open(app, settings: () => App.AppDeviceSettings.DisableViaField = true);
+        var screen = app.Screen.Render();
+        Assert.Contains("[Select a Destination: EGE]", screen);
+        Assert.DoesNotContain("Via Tender", screen);
+    }
+
+    [Fact]
+    public void Bulk_edit_sends_the_ticked_fields_or_null_on_cancel()
+    {
+        using var app = new Handheld(server: true);
+        SignInAndSync(app);
+        var results = Results<BulkEditFreightPage>("BulkEditCompleted");
+        var items = new List<FreightDisplayItem> { new(new FreightItem { ShippingID = "HFC-1001" }) };
+        BulkEditFreightPage Push() => UiThread.Current.Invoke(() =>
+        {
+            var page = new BulkEditFreightPage(app.Service<IDatabaseService>(), app.Service<ITenderDatabase>(), [], items);
+            Shell.Current.Navigation.PushModalAsync(page);
+            return page;
+        });
+        var page = Push();
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page == page));
+        UiThread.Current.Invoke(() => page.FindByName<CheckBox>("UpdateRecipientCheckBox").IsChecked = true);
+        app.Screen.Tap("Select Vessel");
+        app.Screen.Tap("Northern Star (Ada Jensen)");
+        UiThread.Current.Invoke(() => page.FindByName<CheckBox>("UpdateDestinationCheckBox").IsChecked = true);
+        app.Screen.Type("Select a Destination", "NAK");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(Northern Star (Ada Jensen))")));
+        app.Screen.Tap("Update All");
+        Assert.True(app.Screen.WaitFor(() => results.Count == 1 && app.Screen.Page is not BulkEditFreightPage));
+        var sent = (Dictionary<string, object>)results[0]!;
+        Assert.Equal(("NAK", "f0000000-0000-4000-8000-000000000001", false), ((string)sent["Destination"], (string)sent["RecipientGuid"], (bool)sent["UpdateVia"]));
+        Assert.Same(items, sent["SelectedItems"]);
+
+        Push();
+        app.Screen.Tap("Cancel");
+        Assert.True(app.Screen.WaitFor(() => results.Count == 2));
+        Assert.Null(results[1]);
+    }
+}
