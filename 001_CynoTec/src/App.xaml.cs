@@ -22,12 +22,17 @@ public partial class App : Application
 
     /// <summary>
     /// Starts the UHF reader and checks once whether a newer version is offered, when the app
-    /// starts.
+    /// starts; with a valid stored session it opens the scan page instead of the sign-in page.
     /// </summary>
-    protected override void OnStart()
+    protected override async void OnStart()
     {
         UHFHelper.Init();
-        IPlatformApplication.Current?.Services.GetService<IAWSService>()?.CheckVersionInfoAsync();
+        var services = IPlatformApplication.Current?.Services;
+        services?.GetService<IAWSService>()?.CheckVersionInfoAsync();
+        if (services != null && await services.GetRequiredService<IAuthenticationService>().IsAuthenticated())
+        {
+            await Shell.Current.GoToAsync("///ScanPage");
+        }
     }
 
     /// <summary>The reader is released when the app's window is destroyed.</summary>

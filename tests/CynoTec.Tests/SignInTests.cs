@@ -21,9 +21,26 @@ public class SignInTests
         app.SignIn();
         Assert.True(app.Screen.WaitFor(() => SecureStorage.GetAsync("user_token").Result != null));
         Assert.Equal("operator", await SecureStorage.GetAsync("username"));
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
         var settings = await app.Service<IDatabaseService>().GetDeviceSettingsAsync(1);
         Assert.Equal("operator", settings.Username);
         Assert.True(settings.SavePassword);
+    }
+
+    [Fact]
+    public void With_a_valid_stored_session_the_app_starts_on_the_scan_page()
+    {
+        using var app = new Handheld();
+        app.SignIn();
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
+        app.Phone.Stop();
+
+        var again = Stubs.Handheld.Phone.Start(Path.Combine(app.DataFolder, "handheld"));
+        try
+        {
+            Assert.True(again.Screen.WaitFor(() => again.Screen.Page is ScanPage), again.Screen.Render());
+        }
+        finally { again.Stop(); }
     }
 
     [Fact]

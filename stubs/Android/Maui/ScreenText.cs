@@ -32,9 +32,11 @@ public sealed partial class Screen
         if (element is VisualElement { IsVisible: false }) return;
         var line = Describe(element);
         if (line != null) text.Append(' ', depth * 2).AppendLine(line);
-        if (element is HorizontalStackLayout row && row.Children.All(c => c is not Layout))
+        // A row of plain controls (a horizontal stack, or each row of a grid of them) shows on one line.
+        if (element is HorizontalStackLayout or Grid && element is Layout layout && layout.Children.All(c => c is Element e && !Children(e).Any()))
         {
-            text.Append(' ', depth * 2).AppendLine(string.Join("  ", row.Children.OfType<Element>().Where(c => c is not VisualElement { IsVisible: false }).Select(Describe).Where(d => d != null)));
+            foreach (var row in layout.Children.OfType<View>().Where(c => c.IsVisible).GroupBy(c => layout is Grid ? Grid.GetRow(c) : 0).OrderBy(g => g.Key))
+                text.Append(' ', depth * 2).AppendLine(string.Join("  ", row.Select(Describe).Where(d => !string.IsNullOrEmpty(d))));
             return;
         }
         foreach (var child in Children(element)) Write(child, text, depth + (line != null ? 1 : 0));
