@@ -10,5 +10,8 @@ public partial class AppShell : Shell
         Routing.RegisterRoute(nameof(SettingsPage), typeof(SettingsPage));
         Routing.RegisterRoute(nameof(ConfigPage), typeof(ConfigPage));
         Routing.RegisterRoute(nameof(PickListDetailPage), typeof(PickListDetailPage));
+        Routing.RegisterRoute(nameof(FreightDetailPage), typeof(FreightDetailPage));
+        Routing.RegisterRoute(nameof(FreightMapPage), typeof(FreightMapPage));
+        Routing.RegisterRoute(nameof(ImageViewerPage), typeof(ImageViewerPage));
     }
 }

@@ -2,6 +2,7 @@ using CommunityToolkit.Maui;
 using CynoTec.Services;
 using CynoTec.ViewModels;
 using CynoTec.Views;
+using ZXing.Net.Maui;
 
 namespace CynoTec;
 
@@ -10,7 +11,7 @@ public static class MauiProgram
     public static MauiApp CreateMauiApp()
     {
         var builder = MauiApp.CreateBuilder();
-        builder.UseMauiApp<App>().UseMauiCommunityToolkit();
+        builder.UseMauiApp<App>().UseMauiCommunityToolkit().UseBarcodeReader();
 
         var baseApiUrl = App.ConstantsVar.baseApiUrl;
         var dbPath = Path.Combine(FileSystem.AppDataDirectory, "CynoTec.db3");
@@ -38,6 +39,12 @@ public static class MauiProgram
         builder.Services.AddTransient<PickListDetailPage>();
         builder.Services.AddSingleton<ScanViewModel>();
         builder.Services.AddTransient<ScanPage>();
+        builder.Services.AddTransient<FreightDetailViewModel>();
+        builder.Services.AddTransient<FreightDetailPage>();
+        builder.Services.AddTransient<FreightMapViewModel>();
+        builder.Services.AddTransient<FreightMapPage>();
+        builder.Services.AddTransient<ImageViewerViewModel>();
+        builder.Services.AddTransient<ImageViewerPage>();
 
         return builder.Build();
     }

@@ -34,6 +34,7 @@ while ((line = Console.ReadLine()) != null)
             case "untag": if (rest == "") SimulatedDevice.ClearTags(); else SimulatedDevice.RemoveTag(rest); break;
             case "qr": ZXing.Net.Maui.Controls.CameraBarcodeReaderView.ShowQrCode(rest); break;
             case "photo": HandheldMediaPicker.Next(rest == "" ? null : rest); break;
+            case "gps": { var w = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(n => double.Parse(n, System.Globalization.CultureInfo.InvariantCulture)).ToArray(); Essentials.Geolocation.MoveTo(w[0], w[1]); break; }
             case "wait": Thread.Sleep((int)(double.Parse(rest == "" ? "1" : rest) * 1000)); break;
             case "quit": goto end;
             case "help": Console.WriteLine(Help); continue;
@@ -80,6 +81,7 @@ partial class Program
         untag [epc]               take a tag (no EPC: all tags) out of the reader's field
         qr <text>                 show a QR code with that text to the camera
         photo <file>              hand the camera a photo file: the next photo taken or picked
+        gps <lat> <lng>           set the handheld's GPS position (decimal degrees)
         wait [seconds]            wait
         quit                      close the app
         """;

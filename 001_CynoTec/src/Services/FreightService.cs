@@ -91,8 +91,11 @@ public class FreightService : IFreightService
             var response = await _httpClient.GetAsync($"{_baseApiUrl}/freight/{shippingId}");
             if (response.IsSuccessStatusCode)
             {
-                return await response.Content.ReadFromJsonAsync<FreightItem>(_jsonOptions) 
+                var item = await response.Content.ReadFromJsonAsync<FreightItem>(_jsonOptions) 
                     ?? throw new Exception("Freight not found");
+                // As in the sync, the last update is the server's updatedTime.
+                item.LastUpdatedDate = DateTimeOffset.FromUnixTimeSeconds(item.UpdatedTimeUnix).UtcDateTime;
+                return item;
             }
             else
                 throw new Exception($"Failed to fetch freight by ID: {response.StatusCode}");
@@ -634,7 +637,7 @@ public async Task<bool> SyncWithServerAsync()
                 if (localAttachment != null)
                 {
                     localAttachment.IsWebSynced = true; // Mark as synced
-                    UpdateFreightAsync(freight);
+                    await UpdateFreightAsync(freight);
                 }
                 return true;
             }

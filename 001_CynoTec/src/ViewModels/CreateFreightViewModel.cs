@@ -109,7 +109,7 @@ namespace CynoTec.ViewModels
 
             // The scan page's inventory must not hold the one reader while this page scans.
             _parentViewModel?.StopScan();
-            _inventoryCallback ??= new InventoryCallback(epc => MainThread.BeginInvokeOnMainThread(() => AddTag(epc)));
+            _inventoryCallback ??= new InventoryCallback(tag => AddTag(tag.EPC));
             UHFHelper.uhfAPI.SetInventoryCallback(_inventoryCallback);
             IsScanning = UHFHelper.uhfAPI.StartInventoryTag();
             ScanText = IsScanning ? UHFStaticUtil.STOP_TEXT : UHFStaticUtil.SCAN_TEXT;
@@ -294,25 +294,6 @@ namespace CynoTec.ViewModels
                 ["PublicNotes"] = PublicNotes ?? string.Empty,
                 ["Photos"] = Photos.ToList()
             };
-        }
-
-        /// <summary>
-        /// Receives each tag the reader finds, on the reader's thread.
-        /// </summary>
-        private class InventoryCallback : Java.Lang.Object, IUHFInventoryCallback
-        {
-            private readonly Action<string> _onTag;
-
-            public InventoryCallback(Action<string> onTag)
-            {
-                _onTag = onTag;
-            }
-
-            public void Callback(UHFTAGInfo? tag)
-            {
-                if (!string.IsNullOrEmpty(tag?.EPC))
-                    _onTag(tag.EPC);
-            }
         }
     }
 }

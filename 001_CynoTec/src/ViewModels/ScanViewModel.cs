@@ -90,7 +90,7 @@ public partial class ScanViewModel : ObservableObject
         var power = IsTransferMode ? App.AppDeviceSettings.FreightTenderTransferModePower : App.AppDeviceSettings.ScanModePower;
         // 0 is a power never set; the reader then keeps its own.
         if (power > 0) uhf.SetPower(Math.Min(power, 30));
-        uhf.SetInventoryCallback(_inventoryCallback ??= new InventoryCallback(this));
+        uhf.SetInventoryCallback(_inventoryCallback ??= new InventoryCallback(async tag => await ShowTagAsync(tag.EPC, tag.Rssi)));
         _isScanning = uhf.StartInventoryTag();
     }
 
@@ -99,25 +99,6 @@ public partial class ScanViewModel : ObservableObject
         if (!_isScanning) return;
         _isScanning = false;
         UHFHelper.uhfAPI?.StopInventory();
-    }
-
-    /// <summary>Called on the reader's thread for each tag read.</summary>
-    private class InventoryCallback : Java.Lang.Object, IUHFInventoryCallback
-    {
-        private readonly ScanViewModel _viewModel;
-
-        public InventoryCallback(ScanViewModel viewModel)
-        {
-            _viewModel = viewModel;
-        }
-
-        public void Callback(UHFTAGInfo tag)
-        {
-            var epc = tag?.EPC;
-            var rssi = tag?.Rssi;
-            if (!string.IsNullOrEmpty(epc))
-                MainThread.BeginInvokeOnMainThread(async () => await _viewModel.ShowTagAsync(epc, rssi));
-        }
     }
 
     /// <summary>
@@ -274,6 +255,15 @@ public partial class ScanViewModel : ObservableObject
     {
         UhfItems.Remove(tag);
         UpdateTotal();
+    }
+
+    /// <summary>Opens the freight of a row of either mode; a tag of no known freight opens nothing.</summary>
+    [RelayCommand]
+    private async Task NavigateToDetail(object row)
+    {
+        var shippingId = (row as FreightDisplayItem)?.ShippingID ?? (row as UHFTagDisplayInfo)?.ShippingID;
+        if (!string.IsNullOrEmpty(shippingId))
+            await Shell.Current.GoToAsync($"{nameof(FreightDetailPage)}?ShippingId={Uri.EscapeDataString(shippingId)}");
     }
 
     /// <summary>Takes the tag off the row's freight, so the tag can be used again.</summary>

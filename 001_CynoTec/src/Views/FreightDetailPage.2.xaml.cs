@@ -249,7 +249,7 @@ namespace CynoTec.Views
 			photosFlex.Wrap = FlexWrap.NoWrap;
 			photosFlex.JustifyContent = FlexJustify.Start;
 			photosFlex.AlignItems = FlexAlignItems.Center;
-			var photoTemplate = new DataTemplate(LoadDataTemplate);
+			var photoTemplate = CreateAttachmentTemplate();
 			BindableLayout.SetItemTemplate(photosFlex, photoTemplate);
 			photosScroll.Content = photosFlex;
 			photosLayout.Children.Add(photosScroll);

@@ -74,4 +74,14 @@ public partial class FreightDetailPage : ContentPage
         // Reset edit mode if user navigates away without saving
         _viewModel.IsEditing = false;
     }
+
+    /// <summary>
+    /// While editing, the tag is kept to upper-case letters, digits and '-' as typed (as in the
+    /// check-in form); a value only shown, such as "N/A", is left as it is.
+    /// </summary>
+    private void InputView_OnTextChanged(object sender, TextChangedEventArgs e)
+    {
+        if (_viewModel is { IsEditing: true } && sender is Entry entry)
+            entry.Text = new string((entry.Text ?? "").Where(c => char.IsLetterOrDigit(c) || c == '-').ToArray()).ToUpper();
+    }
 }

@@ -49,13 +49,12 @@ namespace CynoTec.Views
         {
             _viewModel.StopLocationTracking();
 
-            // Check if we're on the map page and close it to return to scan page
+            // Opened from the scan page's freight detail: back returns to that page, as the Back item does
             if (Shell.Current.CurrentState.Location.ToString().Contains("ScanPage"))
             {
-                // We're on the map page, close it to return to scan page
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    await Shell.Current.GoToAsync("//ScanPage");
+                    await Shell.Current.GoToAsync("..");
                 });
                 // Returning true suppresses the default back navigation; the queued GoToAsync runs
                 // after this method returns.

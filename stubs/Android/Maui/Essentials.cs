@@ -1,10 +1,11 @@
 // Stand-in for MAUI Essentials' Android implementations (device info, files, secure storage,
-// preferences, network, app info, browser, share, camera and gallery) on the handheld.
+// preferences, network, app info, browser, share, camera and gallery, location, permissions) on the handheld.
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
+using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Maui.Media;
 using Microsoft.Maui.Networking;
 using Microsoft.Maui.Storage;
@@ -19,6 +20,7 @@ public static class Essentials
 {
     public static HandheldConnectivity Connectivity { get; } = new();
     public static HandheldBrowser Browser { get; } = new();
+    public static HandheldGeolocation Geolocation { get; } = new();
 
     public static void Install(string dataFolder, Assembly appAssembly)
     {
@@ -34,6 +36,7 @@ public static class Essentials
         Set(typeof(Microsoft.Maui.ApplicationModel.Browser), "SetDefault", Browser);
         Set(typeof(Share), "SetDefault", new HandheldShare());
         Set(typeof(MediaPicker), "SetDefault", new HandheldMediaPicker());
+        Set(typeof(Microsoft.Maui.Devices.Sensors.Geolocation), "SetDefault", Geolocation);
         typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
             .Invoke(null, [(Func<bool>)(() => !UiThread.Current.IsDispatchRequired), (Action<Action>)(a => UiThread.Current.Dispatch(a))]);
     }
@@ -172,4 +175,25 @@ public sealed class HandheldMediaPicker : IMediaPicker
     public Task<FileResult?> CaptureVideoAsync(MediaPickerOptions? options = null) => Task.FromResult<FileResult?>(null);
     public Task<FileResult?> PickVideoAsync(MediaPickerOptions? options = null) => Task.FromResult<FileResult?>(null);
     public Task<List<FileResult>> PickVideosAsync(MediaPickerOptions? options = null) => Task.FromResult(new List<FileResult>());
+}
+
+/// <summary>The handheld's GPS: no fix until a position is set (console or test); foreground listeners hear each new one on the UI thread.</summary>
+public sealed class HandheldGeolocation : IGeolocation
+{
+    private Location? _position;
+
+    public void MoveTo(double latitude, double longitude)
+    {
+        var position = _position = new Location(latitude, longitude, DateTimeOffset.UtcNow);
+        if (IsListeningForeground) UiThread.Current.Dispatch(() => LocationChanged?.Invoke(this, new GeolocationLocationChangedEventArgs(position)));
+    }
+
+    public Task<Location?> GetLastKnownLocationAsync() => Task.FromResult(_position);
+    public Task<Location?> GetLocationAsync(GeolocationRequest request, CancellationToken cancelToken) => Task.FromResult(_position);
+    public bool IsListeningForeground { get; private set; }
+    public bool IsEnabled => true;
+    public event EventHandler<GeolocationLocationChangedEventArgs>? LocationChanged;
+    public event EventHandler<GeolocationListeningFailedEventArgs>? ListeningFailed;
+    public Task<bool> StartListeningForegroundAsync(GeolocationListeningRequest request) => Task.FromResult(IsListeningForeground = true);
+    public void StopListeningForeground() => IsListeningForeground = false;
 }
