@@ -1,8 +1,6 @@
 using CynoTec.Ext;
 using CynoTec.Models;
 using CynoTec.Services;
-using Com.Dorvivex.Deviceapi.Entity;
-using Com.Dorvivex.Deviceapi.Interfaces;
 using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Mvvm.ComponentModel;
@@ -191,24 +189,8 @@ namespace CynoTec.ViewModels
         {
             try
             {
-                if (App.SmallFleetMembersList is null)
-                {
-                    App.SmallFleetMembersList = (await _databaseService.GetFleetMembersAsync())
-                        .Select(m => new SmallFleetMember
-                        {
-                            Guid = m.MemberGuid,
-                            LocalId = m.LocalId,
-                            Vessel = m.Vessel,
-                            Name = m.Name
-                        })
-                        .ToList();
-                }
-
-                var popup = new SelectFleetMemberPopUp(_databaseService, App.SmallFleetMembersList);
-                var fleetMemberResult = await Shell.Current.CurrentPage.ShowPopupAsync(popup) as Dictionary<string, SmallFleetMember>;
-                // Cancel returns null, and the lookup below then throws and keeps the member.
-                RecipientMember = await _databaseService
-                    .GetFleetMemberByGUIDAsync(fleetMemberResult["SelectedFleetMember"].Guid);
+                // Cancel throws, which keeps the member.
+                RecipientMember = await _databaseService.PickFleetMemberAsync();
             }
             catch (Exception)
             {

@@ -1,3 +1,4 @@
+using CynoTec.Ext;
 using System.Collections.ObjectModel;
 using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Views;
@@ -100,11 +101,7 @@ public partial class FreightDetailViewModel : ObservableObject
     {
         try
         {
-            App.SmallFleetMembersList ??= (await _databaseService.GetFleetMembersAsync())
-                .Select(m => new SmallFleetMember { Guid = m.MemberGuid, LocalId = m.LocalId, Vessel = m.Vessel, Name = m.Name })
-                .ToList();
-            var result = await Shell.Current.CurrentPage.ShowPopupAsync(new SelectFleetMemberPopUp(_databaseService, App.SmallFleetMembersList)) as Dictionary<string, SmallFleetMember>;
-            var member = await _databaseService.GetFleetMemberByGUIDAsync(result["SelectedFleetMember"].Guid);
+            var member = await _databaseService.PickFleetMemberAsync();
             (FreightItem.UserGuid, FreightItem.VesselName, FreightItem.UserName) = (member.MemberGuid, member.Vessel, member.Name);
             OnPropertyChanged(nameof(FreightItem));
         }

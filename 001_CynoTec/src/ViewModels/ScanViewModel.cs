@@ -4,8 +4,6 @@ using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Com.Dorvivex.Deviceapi.Entity;
-using Com.Dorvivex.Deviceapi.Interfaces;
 using CynoTec.Helpers;
 using CynoTec.Models;
 using CynoTec.Services;
