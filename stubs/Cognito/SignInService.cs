@@ -29,7 +29,6 @@ static class SignInService
     static readonly Dictionary<string, (string User, ChallengeNameType Step, DateTime Expires)> Sessions = [];
     static readonly HashSet<string> Secrets = [];
     /// <summary>The last code "sent" to each user, by username.</summary>
-    internal static readonly Dictionary<string, string> SentCodes = [];
     static readonly Lock Gate = new();
 
     /// <summary>Finds a user by username or email, ignoring case.</summary>
@@ -116,7 +115,6 @@ static class SignInService
         lock (Gate)
         {
             var u = Find(cu.Username) ?? throw new UserNotFoundException("Username/client id combination not found.");
-            SentCodes[u.Username] = RandomNumberGenerator.GetInt32(1_000_000).ToString("D6");
             Console.WriteLine($"[sign-in service] {what} code for {u.Username} sent to {u.Attributes.GetValueOrDefault("email", "(no email)")}");
         }
     }

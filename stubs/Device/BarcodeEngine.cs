@@ -86,6 +86,7 @@ sealed class BarcodeDecoder : JavaObject
             (cb, text, scanning) = (scanning.callback, held, null);
         }
         var entity = new JavaBean("com/dorvivex/deviceapi/entity/BarcodeEntity") { ["BarcodeData"] = text };
-        JavaVM.Call(cb, "onDecodeComplete", "(Lcom/dorvivex/deviceapi/entity/BarcodeEntity;)V", entity);
+        // The engine calls back from its own thread, as the hardware does.
+        new Thread(() => JavaVM.Call(cb, "onDecodeComplete", "(Lcom/dorvivex/deviceapi/entity/BarcodeEntity;)V", entity)) { IsBackground = true, Name = "Barcode decoder" }.Start();
     }
 }

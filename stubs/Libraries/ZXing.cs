@@ -46,7 +46,7 @@ namespace ZXing.Net.Maui.Controls
         {
             List<CameraBarcodeReaderView> views;
             lock (Open) views = Open.Select(w => w.TryGetTarget(out var v) ? v : null).OfType<CameraBarcodeReaderView>().ToList();
-            foreach (var view in views.Where(v => v.Parent != null && v.Options.Formats.HasFlag(BarcodeFormat.QrCode)))
+            foreach (var view in views.Where(v => v.Window != null && v.Window == Microsoft.Maui.Handheld.Screen.Current.Window && v.Options.Formats.HasFlag(BarcodeFormat.QrCode)))
                 view.BarcodesDetected?.Invoke(view, new([new BarcodeResult(BarcodeFormat.QrCode, text)]));
         }
     }

@@ -15,25 +15,25 @@ public class BindingTests
     public BindingTests() => SimulatedDevice.Install();
 
     [Fact]
-    public void Gen2EntityMadeInCSharpKeepsWhatItsSettersStore()
+    public void Gen2_entity_made_in_c_sharp_keeps_what_its_setters_store()
     {
         var gen2 = new Gen2Entity { QuerySession = 2, QueryTarget = 1, LinkFrequency = 3 };
         Assert.Equal((2, 1, 3), (gen2.QuerySession, gen2.QueryTarget, gen2.LinkFrequency));
     }
 
     [Fact]
-    public void BarcodeFactoryInstanceIsTheSameObjectOnEachCall() =>
+    public void Barcode_factory_instance_is_the_same_object_on_each_call() =>
         Assert.Same(BarcodeFactory.Instance, BarcodeFactory.Instance);
 
     [Fact]
-    public void CallToAJavaClassTheDeviceLacksFailsNamingIt()
+    public void Call_to_a_java_class_the_device_lacks_fails_naming_it()
     {
         var e = Assert.Throws<JavaClassNotProvidedException>(() => RFIDWithUHFBLE.Instance);
         Assert.Contains("com.dorvivex.deviceapi.RFIDWithUHFBLE", e.Message);
     }
 
     [Fact]
-    public void StringsAndByteArraysCrossTheBridgeBothWays()
+    public void Strings_and_byte_arrays_cross_the_bridge_both_ways()
     {
         var tag = new UHFTAGInfo { EPC = "E2000017221101441890ABCD" };
         tag.SetEpcBytes([0xE2, 0x00, 0x17]);

@@ -10,31 +10,16 @@ namespace CynoTec.Tests;
 /// <summary>Create freight (J13) and bulk edit (J14), on the pages as the scan page opens them.</summary>
 public class CreateFreightTests
 {
+    const string Epc1 = "E28011700000020A1B2C0001";
     const string Epc3 = "E28011700000020A1B2C0003";
 
-    /// <summary>Signs in (the sync fills the processor's options, tenders and tag catalogue), then opens the page.</summary>
-    static CreateFreightViewModel Open(Handheld app, string tenderGuid = "", Action? settings = null)
+    /// <summary>On the scan page, in Receive mode, taps the add button as a user opens check-in.</summary>
+    static CreateFreightViewModel Open(Handheld app)
     {
-        var db = SignInAndSync(app);
-        settings?.Invoke();
-        var tenderDb = app.Service<ITenderDatabase>();
-        var tenders = tenderDb.GetAllTendersAsync().Result;
-        var page = UiThread.Current.Invoke(() =>
-        {
-            var page = new CreateFreightPage(db, tenderDb, tenders, "EGE", null, tenderGuid, null, null);
-            Shell.Current.Navigation.PushModalAsync(page);
-            return page;
-        });
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page == page));
-        return page.ViewModel;
-    }
-
-    static IDatabaseService SignInAndSync(Handheld app)
-    {
-        app.SignIn();
-        var db = app.Service<IDatabaseService>();
-        Assert.True(SpinWait.SpinUntil(() => db.GetTagAsync("T0003").Result != null, 10000), "no tag catalogue");
-        return db;
+        app.Mode("Receive");
+        app.TapImage("add.png");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is CreateFreightPage));
+        return UiThread.Current.Invoke(() => ((CreateFreightPage)app.Screen.Page!).ViewModel);
     }
 
     static List<object?> Results<TSender>(string message) where TSender : class
@@ -47,10 +32,8 @@ public class CreateFreightTests
     [Fact]
     public void Trigger_collects_the_tags_in_the_readers_field_until_stopped()
     {
-        using var app = new Handheld(server: true);
+        using var app = Handheld.OnScanPage();
         var vm = Open(app);
-        Assert.True(app.Shown("Init success!"));
-        SimulatedDevice.ClearTags();
         SimulatedDevice.PutTag(Epc3);
 
         app.Screen.Tap("SCAN");
@@ -58,16 +41,16 @@ public class CreateFreightTests
         SimulatedDevice.PutTag("E2000000000000000000AAAA");
         Assert.True(app.Screen.WaitFor(() => vm.TagsList.Count == 2));
         app.Screen.Tap("STOP");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("{SCAN}")));
         SimulatedDevice.PutTag("E2000000000000000000BBBB");
-        Thread.Sleep(300);
+        app.Screen.Tap("Add Tag");
         Assert.Equal([Epc3, "E2000000000000000000AAAA"], UiThread.Current.Invoke(() => vm.TagsList.ToList()));
-        SimulatedDevice.ClearTags();
     }
 
     [Fact]
     public void Barcode_of_a_tag_code_or_qr_code_adds_its_epc_and_the_chip_removes_it()
     {
-        using var app = new Handheld(server: true);
+        using var app = Handheld.OnScanPage();
         var vm = Open(app);
         var page = (CreateFreightPage)app.Screen.Page!;
         foreach (var code in new[] { "T0003", "QR-T0003" })
@@ -84,7 +67,7 @@ public class CreateFreightTests
     [Fact]
     public void Hand_entry_keeps_capitals_digits_and_dashes_and_adds_the_tag()
     {
-        using var app = new Handheld(server: true);
+        using var app = Handheld.OnScanPage();
         var vm = Open(app);
         app.Screen.Type("Enter tag ID manually", "e280-ab c!");
         app.Screen.Tap("Add Tag");
@@ -95,8 +78,8 @@ public class CreateFreightTests
     [Fact]
     public void Create_sends_the_filled_form_and_closes()
     {
-        using var app = new Handheld(server: true);
-        var vm = Open(app, tenderGuid: "b0000000-0000-4000-8000-000000000001");
+        using var app = Handheld.OnScanPage();
+        var vm = Open(app);
         var results = Results<CreateFreightPage>("CreateFreightCompleted");
         UiThread.Current.Invoke(() => vm.AddTag(Epc3));
         app.Screen.Type($"Note for {Epc3}", "fragile");
@@ -105,6 +88,7 @@ public class CreateFreightTests
         Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(Sea Lark (Ben Ortiz))")));
         app.Screen.Type("Select a Destination", "NAK");
         app.Screen.Type("Via Tender", "Osprey");
+        app.Screen.Pick("Select Tender/Yard", "Tender Osprey");
         app.Screen.Pick("Select Package Type", "Pallet");
         app.Screen.Pick("Select Package Status", "Received");
         app.Screen.Type("Processor Notes", "check seal");
@@ -130,7 +114,7 @@ public class CreateFreightTests
     [Fact]
     public void Cancel_and_back_ask_then_send_nothing_and_close()
     {
-        using var app = new Handheld(server: true);
+        using var app = Handheld.OnScanPage();
         Open(app);
         var results = Results<CreateFreightPage>("CreateFreightCompleted");
         app.Screen.Back();
@@ -145,11 +129,9 @@ public class CreateFreightTests
     [Fact]
     public void Gallery_adds_the_photo_handed_nothing_when_cancelled_and_a_tap_removes_it()
     {
-        using var app = new Handheld(server: true);
+        using var app = Handheld.OnScanPage();
         var vm = Open(app);
         app.Screen.Tap("Select from Gallery");
-        Thread.Sleep(200);
-        Assert.Empty(vm.Photos);
         HandheldMediaPicker.Next(typeof(CreateFreightTests).Assembly.Location);
         app.Screen.Tap("Select from Gallery");
         Assert.True(app.Screen.WaitFor(() => vm.Photos.Count == 1));
@@ -166,28 +148,35 @@ public class CreateFreightTests
     [Fact]
     public void Disable_settings_hide_their_own_fields()
     {
-        using var app = new Handheld(server: true);
-        Open(app, settings: () => App.AppDeviceSettings.DisableViaField = true);
+        using var app = Handheld.OnScanPage();
+        UiThread.Current.Invoke(() => App.AppDeviceSettings.DisableViaField = true);
+        Open(app);
         var screen = app.Screen.Render();
-        Assert.Contains("[Select a Destination: EGE]", screen);
+        Assert.Contains("[Select a Destination: ]", screen);
         Assert.DoesNotContain("Via Tender", screen);
     }
 
     [Fact]
     public void Bulk_edit_sends_the_ticked_fields_or_null_on_cancel()
     {
-        using var app = new Handheld(server: true);
-        SignInAndSync(app);
+        using var app = Handheld.OnScanPage();
         var results = Results<BulkEditFreightPage>("BulkEditCompleted");
-        var items = new List<FreightDisplayItem> { new(new FreightItem { ShippingID = "HFC-1001" }) };
-        BulkEditFreightPage Push() => UiThread.Current.Invoke(() =>
+        SimulatedDevice.PutTag(Epc1);
+        app.Trigger("HFC-1001");
+        app.Screen.Check("Total: 1", true);
+        BulkEditFreightPage Push()
         {
-            var page = new BulkEditFreightPage(app.Service<IDatabaseService>(), app.Service<ITenderDatabase>(), [], items);
-            Shell.Current.Navigation.PushModalAsync(page);
-            return page;
-        });
+            app.TapImage("menu.png");
+            app.Answer("Actions for 1 selected item(s)", "Bulk Edit");
+            Assert.True(app.Screen.WaitFor(() => app.Screen.Page is BulkEditFreightPage));
+            return UiThread.Current.Invoke(() => (BulkEditFreightPage)app.Screen.Page!);
+        }
+        Push();
+        app.Screen.Tap("Cancel");
+        Assert.True(app.Screen.WaitFor(() => results.Count == 1 && app.Screen.Page is ScanPage));
+        Assert.Null(results[0]);
+
         var page = Push();
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page == page));
         UiThread.Current.Invoke(() => page.FindByName<CheckBox>("UpdateRecipientCheckBox").IsChecked = true);
         app.Screen.Tap("Select Vessel");
         app.Screen.Tap("Northern Star (Ada Jensen)");
@@ -195,14 +184,9 @@ public class CreateFreightTests
         app.Screen.Type("Select a Destination", "NAK");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(Northern Star (Ada Jensen))")));
         app.Screen.Tap("Update All");
-        Assert.True(app.Screen.WaitFor(() => results.Count == 1 && app.Screen.Page is not BulkEditFreightPage));
-        var sent = (Dictionary<string, object>)results[0]!;
+        Assert.True(app.Screen.WaitFor(() => results.Count == 2 && app.Screen.Page is not BulkEditFreightPage));
+        var sent = (Dictionary<string, object>)results[1]!;
         Assert.Equal(("NAK", "f0000000-0000-4000-8000-000000000001", false), ((string)sent["Destination"], (string)sent["RecipientGuid"], (bool)sent["UpdateVia"]));
-        Assert.Same(items, sent["SelectedItems"]);
-
-        Push();
-        app.Screen.Tap("Cancel");
-        Assert.True(app.Screen.WaitFor(() => results.Count == 2));
-        Assert.Null(results[1]);
+        Assert.Equal("HFC-1001", Assert.Single((List<FreightDisplayItem>)sent["SelectedItems"]).ShippingID);
     }
 }

@@ -16,34 +16,17 @@ public class DetailTests
     /// <summary>Signs in, reads the freight's barcode on the scan page and taps its row.</summary>
     static Handheld OnDetail(string shippingId = "HFC-1001", Action<IDatabaseService>? before = null)
     {
-        var app = new Handheld(server: true);
-        Assert.True(app.Shown("Init success!"));
-        SimulatedDevice.ClearTags();
-        SimulatedDevice.HoldBarcode(null);
-        app.SignIn();
+        var app = Handheld.OnScanPage();
         var db = app.Service<IDatabaseService>();
-        Assert.True(Handheld.Until(() => db.GetFreightAsync().Result.Count == 2 && db.GetDeviceSettingsAsync(1).Result?.ProcessorFreightTypes.Count == 4), app.Screen.Render());
         before?.Invoke(db);
         SimulatedDevice.HoldBarcode(shippingId);
-        Trigger(app, shippingId);
+        app.Trigger(shippingId);
         app.Screen.Tap(shippingId);
         Assert.True(app.Screen.WaitFor(() => (app.Screen.Page?.BindingContext as FreightDetailViewModel)?.FreightItem?.ShippingID == shippingId), app.Screen.Render());
         return app;
     }
 
-    static void Trigger(Handheld app, string shows)
-    {
-        app.Phone.Key(139, true);
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains(shows)), app.Screen.Render());
-        app.Phone.Key(139, false);
-    }
-
-    static JsonNode OnServer(Handheld app, string shippingId) =>
-        JsonNode.Parse(new HttpClient().GetStringAsync($"{app.Server!.Urls.First()}/freight/{shippingId}").Result)!;
-
-    static JsonNode? ServerPhoto(Handheld app) => OnServer(app, "HFC-1001")["Attachments"]!.AsArray().FirstOrDefault();
-
-    static bool Shows(Handheld app, string text) => app.Screen.WaitFor(() => app.Screen.Render().Contains(text));
+    static JsonNode? ServerPhoto(Handheld app) => app.OnServer("HFC-1001")!["Attachments"]!.AsArray().FirstOrDefault();
 
     [Fact]
     public void A_scan_row_of_either_mode_opens_its_freight()
@@ -59,7 +42,7 @@ public class DetailTests
         app.Screen.Tap("Receive");
         SimulatedDevice.HoldBarcode(null);
         SimulatedDevice.PutTag(Epc1);
-        Trigger(app, Epc1);
+        app.Trigger(Epc1);
         app.Screen.Tap(Epc1);
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is FreightDetailPage && app.Screen.Render().Contains("Tender Osprey")), app.Screen.Render());
     }
@@ -78,12 +61,12 @@ public class DetailTests
         app.Screen.Type("Public Notes:", "Engine parts, checked");
         app.Screen.Tap("Set Recipient");
         app.Screen.Tap("Sea Lark (Ben Ortiz)");
-        Assert.True(Shows(app, "[: Sea Lark] (disabled)"));
+        Assert.True(app.Shows("[: Sea Lark] (disabled)"));
         app.Screen.Tap("Assign Tender");
         app.Screen.Tap("Tender Osprey");
         app.Expect("Saved HFC-1001", () => app.Screen.Tap("Save"));
 
-        var sent = OnServer(app, "HFC-1001");
+        var sent = app.OnServer("HFC-1001")!;
         Assert.Equal(("Delivered", "Engine parts, checked", "Sea Lark", "f0000000-0000-4000-8000-000000000002", "b0000000-0000-4000-8000-000000000001"),
             ((string?)sent["shipStatus"], (string?)sent["notes"], (string?)sent["vesselName"], (string?)sent["userGUID"], (string?)sent["tender_id"]));
         Assert.DoesNotContain("(Save)", app.Screen.Render());
@@ -97,7 +80,7 @@ public class DetailTests
         File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF, 0xD9]);
         HandheldMediaPicker.Next(photo);
         app.Screen.Tap("Take Photo");
-        Assert.True(Shows(app, "(1)"));
+        Assert.True(app.Shows("(1)"));
         var guid = "c0000000-0000-4000-8000-000000000001";
         var kept = Path.Combine(app.DataFolder, "handheld", "Attachments", guid, "crate.jpg");
         Assert.True(File.Exists(kept));
@@ -127,9 +110,9 @@ public class DetailTests
         File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF, 0xD9]);
         HandheldMediaPicker.Next(photo);
         app.Screen.Tap("Take Photo");
-        Assert.True(Shows(app, "(1)"), string.Join("|", app.Screen.Notices) + app.Screen.Render());
+        Assert.True(app.Shows("(1)"), string.Join("|", app.Screen.Notices) + app.Screen.Render());
         app.Screen.Tap("×");
-        Assert.True(Shows(app, "No photos have been added yet"));
+        Assert.True(app.Shows("No photos have been added yet"));
         Assert.True(Handheld.Until(() => (bool?)ServerPhoto(app)?["IsDeleted"] == true));
     }
 
@@ -140,13 +123,13 @@ public class DetailTests
         using var app = OnDetail();
         app.Screen.Tap("Map");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is FreightMapPage));
-        Assert.True(Shows(app, "pin HFC-1001 at 59.52, -139.73; me at 59.6, -139.8 (following)"), app.Screen.Render());
+        Assert.True(app.Shows("pin HFC-1001 at 59.52, -139.73; me at 59.6, -139.8 (following)"), app.Screen.Render());
         Assert.DoesNotContain("No location data available", app.Screen.Render());
         Essentials.Geolocation.MoveTo(59.7, -139.9);
-        Assert.True(Shows(app, "[map: centre 59.7, -139.9;"), app.Screen.Render());
+        Assert.True(app.Shows("[map: centre 59.7, -139.9;"), app.Screen.Render());
 
         app.Screen.Back();
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is FreightDetailPage), app.Screen.Render());
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage), app.Screen.Render());
         Essentials.Geolocation.MoveTo(59.8, -140);
         Assert.False(Essentials.Geolocation.IsListeningForeground);
     }
@@ -156,7 +139,7 @@ public class DetailTests
     {
         using var app = OnDetail("HFC-1002");
         app.Screen.Tap("Map");
-        Assert.True(Shows(app, "No location data available"), app.Screen.Render());
+        Assert.True(app.Shows("No location data available"), app.Screen.Render());
         Assert.DoesNotContain("pin ", app.Screen.Render());
     }
 
@@ -180,7 +163,7 @@ public class DetailTests
         Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("RFID/Tag:") == "N/A"));
         app.Screen.Tap("Edit");
         app.Expect("Saved HFC-1001", () => app.Screen.Tap("Save"));
-        Assert.Equal(("edited here", "N/A"), ((string?)OnServer(app, "HFC-1001")["notes"], (string?)OnServer(app, "HFC-1001")["RfidEpc"]));
+        Assert.Equal(("edited here", "N/A"), ((string?)app.OnServer("HFC-1001")!["notes"], (string?)app.OnServer("HFC-1001")!["RfidEpc"]));
         Assert.DoesNotContain("Not Syncronized", app.Screen.Render());
     }
 }

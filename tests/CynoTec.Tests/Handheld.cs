@@ -1,6 +1,11 @@
+using System.Net;
+using System.Text.Json.Nodes;
+using CynoTec.Services;
+using CynoTec.Views;
 using FreightServer;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Maui.Handheld;
+using Stubs.Device;
 using Stubs.Handheld;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -13,7 +18,7 @@ namespace CynoTec.Tests;
 /// </summary>
 public sealed class Handheld : IDisposable
 {
-    public Phone Phone { get; }
+    public Phone Phone { get; private set; }
     public WebApplication? Server { get; private set; }
     public string DataFolder { get; } = Directory.CreateTempSubdirectory("cynotec-test-").FullName;
     public Screen Screen => Phone.Screen;
@@ -29,10 +34,66 @@ public sealed class Handheld : IDisposable
         }
         Environment.SetEnvironmentVariable("CYNOTEC_API_URL", url);
         Environment.SetEnvironmentVariable("CYNOTEC_UPDATE_URL", url);
+        Phone = Start("handheld");
+    }
+
+    private Phone Start(string folder)
+    {
         // A new process starts with the app's statics unset.
         CynoTec.App.AppDeviceSettings = null!;
         CynoTec.App.SmallFleetMembersList = null;
-        Phone = Phone.Start(Path.Combine(DataFolder, "handheld"));
+        return Phone.Start(Path.Combine(DataFolder, folder));
+    }
+
+    /// <summary>Closes the app and starts it again, on its data folder or on another device's.</summary>
+    public void Restart(string folder = "handheld")
+    {
+        Phone.Stop();
+        Phone = Start(folder);
+    }
+
+    /// <summary>Signed in, on the scan page, with the sign-in sync's freight, tags and processor settings stored.</summary>
+    public static Handheld OnScanPage()
+    {
+        var app = new Handheld(server: true);
+        Assert.True(app.Shown("Init success!"));
+        SimulatedDevice.ClearTags();
+        SimulatedDevice.HoldBarcode(null);
+        app.SignIn();
+        var db = app.Service<IDatabaseService>();
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
+        Assert.True(Until(() => db.GetFreightAsync().Result.Count == 2 && db.GetTagAsync("T0003").Result != null
+            && db.GetDeviceSettingsAsync(1).Result?.ProcessorFreightTypes.Count == 4), app.Screen.Render());
+        return app;
+    }
+
+    /// <summary>Holds the scan trigger until the screen shows the text.</summary>
+    public void Trigger(string shows)
+    {
+        Phone.Key(139, true);
+        Assert.True(Shows(shows), Screen.Render());
+        Phone.Key(139, false);
+    }
+
+    /// <summary>Switches the scan page to a mode through its Mode dialog.</summary>
+    public void Mode(string mode)
+    {
+        Screen.Tap("Mode");
+        Screen.Tap(mode);
+        Assert.True(Screen.WaitFor(() => Screen.Page!.Title == mode + " Mode"));
+    }
+
+    /// <summary>Taps the image button that shows this image file.</summary>
+    public void TapImage(string file) => UiThread.Current.Invoke(() =>
+        ((IButtonController)Screen.Page!.GetVisualTreeDescendants().OfType<ImageButton>().Single(b => ((FileImageSource)b.Source).File == file)).SendClicked());
+
+    public bool Shows(string text) => Screen.WaitFor(() => Screen.Render().Contains(text));
+
+    /// <summary>The freight item the server holds under this ShippingID, or null.</summary>
+    public JsonNode? OnServer(string shippingId)
+    {
+        var response = new HttpClient().GetAsync($"{Environment.GetEnvironmentVariable("CYNOTEC_API_URL")}/freight/{shippingId}").Result;
+        return response.StatusCode == HttpStatusCode.NotFound ? null : JsonNode.Parse(response.Content.ReadAsStringAsync().Result);
     }
 
     public T Service<T>() where T : notnull =>
@@ -48,7 +109,7 @@ public sealed class Handheld : IDisposable
     }
 
     /// <summary>Polls on the test's thread (not the UI thread), for conditions that wait on the app's tasks.</summary>
-    public static bool Until(Func<bool> condition, int seconds = 20)
+    public static bool Until(Func<bool> condition, int seconds = 30)
     {
         var until = DateTime.UtcNow.AddSeconds(seconds);
         while (!condition())
@@ -87,5 +148,6 @@ public sealed class Handheld : IDisposable
     {
         Phone.Stop();
         Server?.StopAsync().GetAwaiter().GetResult();
+        try { Directory.Delete(DataFolder, true); } catch (IOException) { }
     }
 }

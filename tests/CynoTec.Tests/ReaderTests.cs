@@ -47,13 +47,16 @@ public class ReaderTests
     public void An_inventory_area_with_a_bad_user_address_changes_nothing()
     {
         using var app = Open("ConfigPage");
+        app.Screen.Tap("GET AREA");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("Inventory Area") != null));
+        var area = app.Screen.ValueOf("Inventory Area");
         app.Screen.Pick("Inventory Area", "EPC+TID+USER");
         app.Screen.Type("UserPtr:", "");
         app.Expect("Please input the address!", () => app.Screen.Tap("SET AREA"));
         app.Screen.Type("UserPtr:", "1x");
         app.Expect("Address must be a decimal data!", () => app.Screen.Tap("SET AREA"));
         app.Screen.Tap("GET AREA");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("Inventory Area") == "EPC"));
+        Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("Inventory Area") == area));
     }
 
     [Fact]
@@ -91,7 +94,7 @@ public class ReaderTests
         app.Screen.Type("Data:", "12AB34C");
         app.Expect("Write data of the length of the string must be in multiples of four!", () => app.Screen.Tap("WRITE"));
         app.Screen.Type("Data:", "12AB34CD");
-        CynoTec.App.AppDeviceSettings = new() { EnableAudio = true };
+        UiThread.Current.Invoke(() => CynoTec.App.AppDeviceSettings = new() { EnableAudio = true });
         app.Expect("[beep]", () => app.Screen.Tap("WRITE"));
         Assert.True(app.Shown("Write data successfully!"));
 

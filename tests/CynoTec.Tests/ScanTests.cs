@@ -14,80 +14,44 @@ public class ScanTests
 {
     const string Epc = "E28011700000020A1B2C000";
 
-    static Handheld OnScanPage()
-    {
-        var app = new Handheld(server: true);
-        Assert.True(app.Shown("Init success!"));
-        SimulatedDevice.ClearTags();
-        SimulatedDevice.HoldBarcode(null);
-        app.SignIn();
-        var db = app.Service<IDatabaseService>();
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
-        // The sign-in sync has filled the local freight, tags and processor settings.
-        Assert.True(Handheld.Until(() => db.GetFreightAsync().Result.Count == 2 && db.GetTagAsync("T0003").Result != null
-            && db.GetDeviceSettingsAsync(1).Result?.ProcessorPrepend == "HFC"), app.Screen.Render());
-        return app;
-    }
-
-    /// <summary>Holds the trigger until the screen shows the text.</summary>
-    static void Trigger(Handheld app, string shows)
-    {
-        app.Phone.Key(139, true);
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains(shows)), app.Screen.Render());
-        app.Phone.Key(139, false);
-    }
-
-    static void Mode(Handheld app, string mode)
-    {
-        app.Screen.Tap("Mode");
-        app.Screen.Tap(mode);
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page!.Title == mode + " Mode"));
-    }
-
-    static void TapImage(Handheld app, string file) => UiThread.Current.Invoke(() =>
-        ((IButtonController)app.Screen.Page!.GetVisualTreeDescendants().OfType<ImageButton>().Single(b => ((FileImageSource)b.Source).File == file)).SendClicked());
-
-    static JsonNode? OnServer(Handheld app, string shippingId) =>
-        JsonNode.Parse(new HttpClient().GetStringAsync($"{app.Server!.Urls.First()}/freight/{shippingId}").Result);
-
     static ScanViewModel ViewModel(Handheld app) => app.Service<ScanViewModel>();
 
     [Fact]
     public async Task The_trigger_reads_freight_in_Scan_mode_and_every_tag_in_Receive_mode()
     {
-        using var app = OnScanPage();
+        using var app = Handheld.OnScanPage();
         SimulatedDevice.PutTag(Epc + "1");
         SimulatedDevice.PutTag(Epc + "2");
         SimulatedDevice.PutTag(Epc + "3");
-        Trigger(app, "Total: 2");
+        app.Trigger("Total: 2");
         Assert.Contains("HFC-1002", app.Screen.Render());
         Assert.DoesNotContain(Epc + "3", app.Screen.Render());
 
-        Mode(app, "Receive");
-        Trigger(app, "Total: 3");
+        app.Mode("Receive");
+        app.Trigger("Total: 3");
         Assert.Contains("(None)", app.Screen.Render());
         Assert.Equal("Receive", (await app.Service<IDatabaseService>().GetDeviceSettingsAsync(1)).LastScanMode);
 
         app.Screen.Tap("Clear");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("Total: 0")));
-        Mode(app, "Transfer");
+        app.Mode("Transfer");
         Assert.Contains("Transfer Under Construction", app.Screen.Render());
     }
 
     [Fact]
     public void Barcodes_and_QR_codes_resolve_to_freight_or_to_tags()
     {
-        using var app = OnScanPage();
+        using var app = Handheld.OnScanPage();
         SimulatedDevice.HoldBarcode("HFC-1002");
-        Trigger(app, "HFC-1002");
+        app.Trigger("HFC-1002");
         SimulatedDevice.HoldBarcode("NOPE");
-        app.Expect("Unknown code NOPE", () => Trigger(app, "Total: 1"));
+        app.Expect("Unknown code NOPE", () => app.Trigger("Total: 1"));
 
-        Mode(app, "Receive");
+        app.Mode("Receive");
         SimulatedDevice.HoldBarcode("QR-T0003");
-        Trigger(app, Epc + "3");
+        app.Trigger(Epc + "3");
         SimulatedDevice.HoldBarcode("T0002");   // only the server's tag catalogue knows tag codes
-        Trigger(app, Epc + "2");
+        app.Trigger(Epc + "2");
 
         app.Screen.Tap("QR");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Popups.Count == 1));
@@ -98,12 +62,12 @@ public class ScanTests
     [Fact]
     public async Task Check_in_creates_freight_for_the_selected_tags_with_their_photos()
     {
-        using var app = OnScanPage();
-        Mode(app, "Receive");
+        using var app = Handheld.OnScanPage();
+        app.Mode("Receive");
         SimulatedDevice.PutTag(Epc + "3");
-        Trigger(app, "(None)");
+        app.Trigger("(None)");
         app.Screen.Check("Total: 1", true);
-        TapImage(app, "add.png");
+        app.TapImage("add.png");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is CreateFreightPage));
         var photo = Path.Combine(app.DataFolder, "nets.jpg");
         File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF, 0xD9]);
@@ -114,7 +78,7 @@ public class ScanTests
         var freight = await app.Service<IDatabaseService>().GetFreightByRfidAsync(Epc + "3");
         Assert.StartsWith("HFC-", freight.ShippingID);
         Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains(freight.ShippingID)));
-        var onServer = OnServer(app, freight.ShippingID)!;
+        var onServer = app.OnServer(freight.ShippingID)!;
         Assert.Equal("Spare nets", (string?)onServer["notes"]);
         Assert.Equal(4, (await new HttpClient().GetByteArrayAsync($"{app.Server!.Urls.First()}/files/{freight.GUID}/nets.jpg")).Length);
     }
@@ -122,18 +86,18 @@ public class ScanTests
     [Fact]
     public void Selected_freight_is_transferred_bulk_edited_and_untagged()
     {
-        using var app = OnScanPage();
+        using var app = Handheld.OnScanPage();
         SimulatedDevice.PutTag(Epc + "1");
         SimulatedDevice.PutTag(Epc + "2");
-        Trigger(app, "Total: 2");
+        app.Trigger("Total: 2");
         app.Screen.Check("Total: 2", true);
 
-        TapImage(app, "menu.png");
+        app.TapImage("menu.png");
         app.Answer("Actions for 2 selected item(s)", "Transfer Freight");
         app.Expect("Transferred 2 item(s) to Tender Osprey", () => app.Screen.Tap("Tender Osprey"));
-        Assert.Equal("b0000000-0000-4000-8000-000000000001", (string?)OnServer(app, "HFC-1002")!["tender_id"]);
+        Assert.Equal("b0000000-0000-4000-8000-000000000001", (string?)app.OnServer("HFC-1002")!["tender_id"]);
 
-        TapImage(app, "menu.png");
+        app.TapImage("menu.png");
         app.Answer("Actions for 2 selected item(s)", "Bulk Edit");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is BulkEditFreightPage));
         UiThread.Current.Invoke(() =>
@@ -142,25 +106,25 @@ public class ScanTests
             (edit.UpdatePackageStatus, edit.PackageStatus, edit.UpdatePublicNotes, edit.PublicNotes, edit.SelectedNoteUpdateMode) = (true, "Delivered", true, "(checked)", "Append");
         });
         app.Expect("Updated 2 item(s)", () => app.Screen.Tap("Update All"));
-        Assert.Equal("Delivered", (string?)OnServer(app, "HFC-1001")!["shipStatus"]);
-        Assert.Equal("Groceries (checked)", (string?)OnServer(app, "HFC-1002")!["notes"]);
+        Assert.Equal("Delivered", (string?)app.OnServer("HFC-1001")!["shipStatus"]);
+        Assert.Equal("Groceries (checked)", (string?)app.OnServer("HFC-1002")!["notes"]);
         Assert.Contains("Delivered", app.Screen.Render());
 
         UiThread.Current.Invoke(() => ViewModel(app).UpdateRfidCommand.Execute(ViewModel(app).FreightItems.Single(f => f.ShippingID == "HFC-1001")));
-        Assert.True(app.Screen.WaitFor(() => (string?)OnServer(app, "HFC-1001")!["RfidEpc"] == ""));
+        Assert.True(app.Screen.WaitFor(() => (string?)app.OnServer("HFC-1001")!["RfidEpc"] == ""));
     }
 
     [Fact]
     public async Task A_status_update_finds_untagged_freight_by_its_row_not_by_the_empty_tag()
     {
-        using var app = OnScanPage();
+        using var app = Handheld.OnScanPage();
         var db = app.Service<IDatabaseService>();
         await db.SaveFreightAsync(new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-2001" });
         await db.SaveFreightAsync(new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-2002" });
         SimulatedDevice.HoldBarcode("HFC-2002");
-        Trigger(app, "HFC-2002");
+        app.Trigger("HFC-2002");
         app.Screen.Check("Total: 1", true);
-        TapImage(app, "menu.png");
+        app.TapImage("menu.png");
         app.Answer("Actions for 1 selected item(s)", "Update Status");
         app.Expect("Updated status for 1 item(s)", () => app.Screen.Tap("Delivered"));
         Assert.Equal("Delivered", (await db.GetFreightByShippingIdAsync("HFC-2002")).Status);
@@ -170,25 +134,25 @@ public class ScanTests
     [Fact]
     public void Rows_follow_the_pick_list_filter_and_sort_by_their_columns()
     {
-        using var app = OnScanPage();
+        using var app = Handheld.OnScanPage();
         UiThread.Current.Invoke(() => ViewModel(app).SetFilterWithName(["HFC-1001"], "Osprey run"));
         SimulatedDevice.PutTag(Epc + "1");
         SimulatedDevice.PutTag(Epc + "2");
-        Trigger(app, "HFC-1001");
+        app.Trigger("HFC-1001");
         Assert.Contains("Osprey run", app.Screen.Render());
         Assert.DoesNotContain("HFC-1002", app.Screen.Render());
         app.Screen.Tap("X");
-        Trigger(app, "HFC-1002");
+        app.Trigger("HFC-1002");
 
         app.Screen.Tap("Tag");
         app.Screen.Tap("Tag");
         Assert.Equal(["HFC-1002", "HFC-1001"], ViewModel(app).FreightItems.Select(f => f.ShippingID));
 
-        Mode(app, "Receive");
+        app.Mode("Receive");
         SimulatedDevice.RemoveTag(Epc + "2");
-        Trigger(app, "Total: 1");
+        app.Trigger("Total: 1");
         SimulatedDevice.PutTag(Epc + "3");
-        Trigger(app, "Total: 2");
+        app.Trigger("Total: 2");
         Assert.True(app.Screen.WaitFor(() => ViewModel(app).UhfItems[0].Count == 2));
         app.Screen.Tap("Scans");
         Assert.Equal([Epc + "3", Epc + "1"], ViewModel(app).UhfItems.Select(t => t.EPC));

@@ -20,12 +20,6 @@ public class ServerTests
         return app;
     }
 
-    static async Task<JsonNode?> OnServer(Handheld app, string shippingId)
-    {
-        var response = await new HttpClient().GetAsync($"{Environment.GetEnvironmentVariable("CYNOTEC_API_URL")}/freight/{shippingId}");
-        return response.StatusCode == HttpStatusCode.NotFound ? null : JsonNode.Parse(await response.Content.ReadAsStringAsync());
-    }
-
     [Fact]
     public async Task Sign_in_syncs_everything_the_server_holds()
     {
@@ -55,8 +49,8 @@ public class ServerTests
 
         await app.Service<IFreightSyncService>().SyncIfConnected();
 
-        Assert.Equal("Edited here", (string?)(await OnServer(app, "HFC-1001"))!["vesselName"]);
-        Assert.NotNull(await OnServer(app, "HFC-2001"));
+        Assert.Equal("Edited here", (string?)app.OnServer("HFC-1001")!["vesselName"]);
+        Assert.NotNull(app.OnServer("HFC-2001"));
         Assert.All(await db.GetFreightAsync(), f => Assert.True(f.WebSynced));
     }
 
@@ -80,7 +74,7 @@ public class ServerTests
 
             await using var again = FreightServer.FreightServerHost.Create(Path.Combine(app.DataFolder, "server"), url);
             await again.StartAsync();
-            Assert.True(Handheld.Until(() => OnServer(app, "HFC-4001").Result != null));
+            Assert.True(Handheld.Until(() => app.OnServer("HFC-4001") != null));
         }
         finally
         {
@@ -111,26 +105,11 @@ public class ServerTests
         Assert.Equal([0xFF, 0xD8, 1, 2, 3], await new HttpClient().GetByteArrayAsync($"{server}/files/{Guid1}/crate.jpg"));
 
         // A second device, on the same server, gets the photo with the freight item.
-        app.Phone.Stop();
-        Environment.SetEnvironmentVariable("CYNOTEC_API_URL", server);
-        var second = Stubs.Handheld.Phone.Start(Path.Combine(app.DataFolder, "second"));
-        try
-        {
-            Answer(second.Screen, "Welcome");
-            second.Screen.Type("Email/Username", "operator");
-            second.Screen.Type("Password", "Freight#2024");
-            second.Screen.Tap("Sign In");
-            var file = Path.Combine(app.DataFolder, "second", "Attachments", Guid1, "label.png");
-            Assert.True(Handheld.Until(() => File.Exists(file)));
-            Assert.Equal([0x89, 0x50, 4, 5], await File.ReadAllBytesAsync(file));
-        }
-        finally { second.Stop(); }
-    }
-
-    static void Answer(Screen screen, string title)
-    {
-        Assert.True(screen.WaitFor(() => screen.Dialogs.Any(d => d.Title == title)));
-        screen.Dialogs.First(d => d.Title == title).Press("Ok");
+        app.Restart("second");
+        app.SignIn();
+        var file = Path.Combine(app.DataFolder, "second", "Attachments", Guid1, "label.png");
+        Assert.True(Handheld.Until(() => File.Exists(file)));
+        Assert.Equal([0x89, 0x50, 4, 5], await File.ReadAllBytesAsync(file));
     }
 
     [Fact]
@@ -147,17 +126,17 @@ public class ServerTests
         item.pkg_location = new PkgLocation { Lat = 57.05, Lng = -135.33 };
         item.VesselName = "Not sent with a location";
         Assert.True(await freight.UpdateFreightAsync(item, locationOnly: true));
-        var onServer = (await OnServer(app, "HFC-1001"))!;
+        var onServer = app.OnServer("HFC-1001")!;
         Assert.Equal(57.05, (double)onServer["pkg_location"]!["lat"]!);
         Assert.NotEqual("Not sent with a location", (string?)onServer["vesselName"]);
 
         var created = new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-3001", UpdatedTimeUnix = DateTimeOffset.UtcNow.ToUnixTimeSeconds() };
         Assert.True(await freight.UpdateFreightAsync(created, createFreight: true));
-        Assert.NotNull(await OnServer(app, "HFC-3001"));
+        Assert.NotNull(app.OnServer("HFC-3001"));
         Assert.Equal(["HFC-3001"], (await freight.GetRecentFreightAsync()).Select(f => f.ShippingID));
 
         Assert.True(await freight.DeleteFreightAsync("HFC-1002"));
-        Assert.Null(await OnServer(app, "HFC-1002"));
+        Assert.Null(app.OnServer("HFC-1002"));
         Assert.DoesNotContain(await freight.GetLocalFreightAsync(), f => f.ShippingID == "HFC-1002");
     }
 
@@ -177,8 +156,7 @@ public class ServerTests
     public async Task A_newer_version_on_the_server_is_offered_and_an_equal_one_is_not()
     {
         using var app = new Handheld(server: true);
-        app.Answer("Welcome", "Ok");
-        await Task.Delay(500);
+        Assert.True(await UiThread.Current.Invoke(() => app.Service<IAWSService>().CheckVersionInfoAsync()));
         Assert.DoesNotContain(app.Screen.Dialogs, d => d.Title == "Update Available");
 
         await File.WriteAllTextAsync(Path.Combine(app.DataFolder, "server", "android", "androidversion.txt"), "1.2.0");

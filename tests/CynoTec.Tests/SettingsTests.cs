@@ -6,12 +6,11 @@ namespace CynoTec.Tests;
 
 public class SettingsTests
 {
+    /// <summary>Signed in, on the scan page, opens its Settings item.</summary>
     static Handheld OpenSettings()
     {
-        var app = new Handheld(server: true);
-        app.SignIn();
-        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.Count == 2));
-        UiThread.Current.Invoke(() => Shell.Current.GoToAsync(nameof(SettingsPage))).Wait();
+        var app = Handheld.OnScanPage();
+        app.Screen.Tap("Settings");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is SettingsPage && app.Screen.ValueOf("Enable Audio") != null), app.Screen.Render());
         return app;
     }
@@ -24,7 +23,7 @@ public class SettingsTests
         app.Screen.Pick("Scan Power level", "24");
         app.Screen.Tap("Save");
         app.Answer("Success", "OK");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is not SettingsPage));
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
 
         var stored = await app.Service<IDatabaseService>().GetDeviceSettingsAsync(1);
         Assert.True(stored.EnableAudio);

@@ -33,14 +33,8 @@ public class SignInTests
         using var app = new Handheld();
         app.SignIn();
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
-        app.Phone.Stop();
-
-        var again = Stubs.Handheld.Phone.Start(Path.Combine(app.DataFolder, "handheld"));
-        try
-        {
-            Assert.True(again.Screen.WaitFor(() => again.Screen.Page is ScanPage), again.Screen.Render());
-        }
-        finally { again.Stop(); }
+        app.Restart();
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage), app.Screen.Render());
     }
 
     [Fact]

@@ -30,9 +30,14 @@ public class RFIDScannerService : IRFIDScannerService
 
     public bool IsFilterEnabled => _scanViewModel.IsFilterEnabled;
 
-    /// <summary>Shows only these ShippingIDs, under the filter's present name; an empty set removes the filter.</summary>
+    /// <summary>
+    /// Turns the filter on with these ShippingIDs, under the filter's present name, or off with an
+    /// empty set. A call that would not change whether it is on is an echo of FilterStatusChanged
+    /// and leaves the filter as it is.
+    /// </summary>
     public void SetFilter(IEnumerable<string> shippingIds)
     {
+        if (shippingIds.Any() == _scanViewModel.IsFilterEnabled) return;
         if (shippingIds.Any()) _scanViewModel.SetFilterWithName(shippingIds, _scanViewModel.FilteredPickListName);
         else _scanViewModel.RemoveFilterCommand.Execute(null);
     }

@@ -36,7 +36,7 @@ public class FreightSyncService : IFreightSyncService, IDisposable
     public async Task SyncIfConnected()
     {
         var retry = TimeSpan.FromSeconds(App.ConstantsVar.syncRetrySeconds);
-        _retryTimer ??= new Timer(_ => SyncIfConnected(), null, retry, retry);
+        _retryTimer ??= new Timer(_ => MainThread.BeginInvokeOnMainThread(() => SyncIfConnected()), null, retry, retry);
         if (Connectivity.Current.NetworkAccess != NetworkAccess.Internet) return;
         await _freightService.SyncWithServerAsync();
         await _databaseService.DownloadProcessorInfo();
@@ -93,7 +93,9 @@ public class PickListSyncService : IPickListSyncService
             var download = await _httpClient.SendAsync(Request(HttpMethod.Get, "getPickLists", token));
             if (download.IsSuccessStatusCode)
             {
-                foreach (var pickList in await download.Content.ReadFromJsonAsync<List<PickList>>(_jsonOptions) ?? new())
+                // A list whose edit could not be sent keeps the edit until a later sync sends it.
+                var unsent = (await _databaseService.GetPickListsAsync()).Where(p => !p.WebSynced).Select(p => p.PickListId).ToHashSet();
+                foreach (var pickList in (await download.Content.ReadFromJsonAsync<List<PickList>>(_jsonOptions) ?? new()).Where(p => !unsent.Contains(p.PickListId)))
                 {
                     await _databaseService.SavePickListAsync(pickList);
                 }

@@ -132,8 +132,8 @@ namespace CynoTec.ViewModels
         }
 
         /// <summary>
-        /// A tag's code or QR code, as a barcode, is resolved to its EPC: first in the local tag
-        /// catalogue (by tag code), then on the server (by tag code, QR code or EPC).
+        /// A tag's code, QR code or EPC, as a barcode, is resolved to its EPC: first in the local
+        /// tag catalogue, then on the server.
         /// </summary>
         public async void HandleScannedBarcode(string barcode)
         {
@@ -142,15 +142,8 @@ namespace CynoTec.ViewModels
                 var code = barcode?.Trim();
                 if (string.IsNullOrEmpty(code)) return;
 
-                var epc = (await _databaseService.GetTagAsync(code))?.epc_code;
-                if (string.IsNullOrEmpty(epc))
-                {
-                    var freightService = IPlatformApplication.Current?.Services.GetService<IFreightService>();
-                    var tag = freightService is null ? null : await freightService.GetTagByCodeAsync(code);
-                    epc = tag?.GetValueOrDefault("epc_code");
-                }
-
-                if (string.IsNullOrEmpty(epc))
+                var epc = await _databaseService.GetTagEpcAsync(IPlatformApplication.Current.Services.GetService<IFreightService>(), code);
+                if (epc == null)
                     await Toast.Make($"Unknown tag: {code}").Show();
                 else
                     AddTag(epc);
@@ -162,8 +155,8 @@ namespace CynoTec.ViewModels
 
         public void AddTag(string tagId)
         {
-            if (!string.IsNullOrWhiteSpace(tagId))
-                TagsList.AddIfNew(tagId.Trim());
+            if (!string.IsNullOrWhiteSpace(tagId) && !TagsList.Contains(tagId.Trim()))
+                TagsList.Add(tagId.Trim());
         }
 
         [RelayCommand]

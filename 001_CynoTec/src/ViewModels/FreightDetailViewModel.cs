@@ -1,9 +1,9 @@
-using CynoTec.Ext;
 using System.Collections.ObjectModel;
 using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CynoTec.Ext;
 using CynoTec.Helpers;
 using CynoTec.Models;
 using CynoTec.Services;

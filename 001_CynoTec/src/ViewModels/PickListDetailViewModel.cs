@@ -36,8 +36,8 @@ namespace CynoTec.ViewModels
         {
             if (IsFilterEnabled)
             {
-               // Only non-empty shipping IDs are sent; if no pick list is set the filter becomes
-               // an empty set even though filtering is on.
+               // Only non-empty shipping IDs are sent; if no pick list is set, the empty set
+               // removes the filter.
                _scannerService.SetFilter(PickListItem?.Packages.Select(p => p.ShippingId).Where(id => !string.IsNullOrEmpty(id)) ?? Array.Empty<string>());
             }
             else

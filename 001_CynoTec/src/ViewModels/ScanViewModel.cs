@@ -4,6 +4,7 @@ using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CynoTec.Ext;
 using CynoTec.Helpers;
 using CynoTec.Models;
 using CynoTec.Services;
@@ -170,8 +171,8 @@ public partial class ScanViewModel : ObservableObject
     }
 
     /// <summary>
-    /// A scanned code is a freight ShippingID, or a tag's QR code or EPC (the local tag catalogue
-    /// first, then the server's).
+    /// A scanned code is a freight ShippingID, or a tag's code, QR code or EPC (the local tag
+    /// catalogue first, then the server's).
     /// </summary>
     public async Task HandleBarcode(string barcode)
     {
@@ -180,10 +181,8 @@ public partial class ScanViewModel : ObservableObject
             var code = barcode?.Trim();
             if (string.IsNullOrEmpty(code)) return;
             var freight = await _databaseService.GetFreightByShippingIdAsync(code);
-            var epc = freight?.RfidEpc ?? (await _databaseService.GetAllTagsAsync())?.FirstOrDefault(t => t.qr_code == code || t.epc_code == code)?.epc_code;
+            var epc = freight?.RfidEpc ?? await _databaseService.GetTagEpcAsync(_freightService, code);
             if (freight == null && epc == null)
-                (await _freightService.GetTagByCodeAsync(code))?.TryGetValue("epc_code", out epc);
-            if (freight == null && string.IsNullOrEmpty(epc))
                 await ShowToast($"Unknown code {code}");
             else
                 await ShowTagAsync(epc, null, freight);

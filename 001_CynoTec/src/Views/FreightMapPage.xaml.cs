@@ -49,12 +49,13 @@ namespace CynoTec.Views
         {
             _viewModel.StopLocationTracking();
 
-            // Opened from the scan page's freight detail: back returns to that page, as the Back item does
+            // Check if we're on the map page and close it to return to scan page
             if (Shell.Current.CurrentState.Location.ToString().Contains("ScanPage"))
             {
+                // We're on the map page, close it to return to scan page
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    await Shell.Current.GoToAsync("..");
+                    await Shell.Current.GoToAsync("//ScanPage");
                 });
                 // Returning true suppresses the default back navigation; the queued GoToAsync runs
                 // after this method returns.

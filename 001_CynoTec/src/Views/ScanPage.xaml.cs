@@ -244,6 +244,13 @@ public partial class ScanPage : ContentPage
         return property?.GetValue(item)?.ToString();
     }
 
+    /// <summary>
+    /// Scan-mode rows carry their freight's GUID, which finds the row's own item even where it has
+    /// no tag; tag rows are found by their EPC.
+    /// </summary>
+    private async Task<FreightItem> GetFreightFromItem(object item, string epc) =>
+        item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
+
     // Helper method to update UI items
     private void UpdateUIItem(object item, FreightItem updatedFreightItem)
     {
@@ -319,12 +326,12 @@ public partial class ScanPage : ContentPage
                 {
                     // Extract EPC/RFID from different item types
                     string epc = GetEPCFromItem(item);
-                    // Rows without an EPC cannot be matched to a stored freight item, so they are
+                    // Tag rows without an EPC cannot be matched to a stored freight item, so they are
                     // skipped and not counted.
-                    if (string.IsNullOrEmpty(epc)) continue;
+                    if (string.IsNullOrEmpty(epc) && item is not FreightDisplayItem) continue;
 
                     // Get the freight item from database
-                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = await GetFreightFromItem(item, epc);
 
                     // An EPC with no stored freight item is skipped silently and not counted.
                     if (freightItem != null)
@@ -394,10 +401,10 @@ public partial class ScanPage : ContentPage
                 {
                     // Extract EPC/RFID from different item types
                     string epc = GetEPCFromItem(item);
-                    if (string.IsNullOrEmpty(epc)) continue;
+                    if (string.IsNullOrEmpty(epc) && item is not FreightDisplayItem) continue;
 
                     // Get the freight item from database
-                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = await GetFreightFromItem(item, epc);
 
                     // The steps below must stay in the same order as in the other bulk updates:
                     // set the field, stamp the time in UTC, save locally, send online, then
@@ -468,10 +475,10 @@ public partial class ScanPage : ContentPage
                 {
                     // Extract EPC/RFID from different item types
                     string epc = GetEPCFromItem(item);
-                    if (string.IsNullOrEmpty(epc)) continue;
+                    if (string.IsNullOrEmpty(epc) && item is not FreightDisplayItem) continue;
 
                     // Get the freight item from database
-                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = await GetFreightFromItem(item, epc);
 
                     if (freightItem != null)
                     {
@@ -539,10 +546,10 @@ public partial class ScanPage : ContentPage
                 {
                     // Extract EPC/RFID from different item types
                     string epc = GetEPCFromItem(item);
-                    if (string.IsNullOrEmpty(epc)) continue;
+                    if (string.IsNullOrEmpty(epc) && item is not FreightDisplayItem) continue;
 
                     // Get the freight item from database
-                    var freightItem = item is FreightDisplayItem row ? await _databaseService.GetFreightByShippingGUIDAsync(row.GUID) : await _databaseService.GetFreightByRfidAsync(epc);
+                    var freightItem = await GetFreightFromItem(item, epc);
 
                     if (freightItem != null)
                     {

@@ -29,7 +29,6 @@ namespace Android.App
     public class Activity : Context
     {
         public Android.Views.Window? Window { get; } = new Android.Views.Window();
-        public List<string> RequestedPermissions { get; } = new();
 
         protected virtual void OnCreate(Bundle? savedInstanceState) { }
         protected virtual void OnResume() { }
@@ -41,7 +40,6 @@ namespace Android.App
         /// <summary>Every permission is granted on the handheld; the answer comes back as on Android.</summary>
         public void RequestPermissions(string[] permissions, int requestCode)
         {
-            RequestedPermissions.AddRange(permissions);
             OnRequestPermissionsResult(requestCode, permissions, permissions.Select(_ => Android.Content.PM.Permission.Granted).ToArray());
         }
 

@@ -9,10 +9,7 @@ namespace Stubs.Bridge;
 
 /// <summary>A Java class that the device stand-in does not provide: the device has no such module.</summary>
 public sealed class JavaClassNotProvidedException(string jniName)
-    : Exception($"Java class {jniName.Replace('/', '.')} is not provided by the device stand-in (the device has no such module).")
-{
-    public string JniName { get; } = jniName;
-}
+    : Exception($"Java class {jniName.Replace('/', '.')} is not provided by the device stand-in (the device has no such module).");
 
 /// <summary>Base of Java-side objects. The class is the [Register] name of the C# type, or the one given.</summary>
 public abstract class JavaObject

@@ -76,16 +76,17 @@ namespace Microsoft.Maui
 
 namespace Microsoft.Maui.ApplicationModel
 {
-    /// <summary>The Android-only members of Platform, as C# 14 static extension members.</summary>
+    /// <summary>
+    /// The Android-only members of Platform, as C# 14 static extension members. The handheld grants
+    /// permissions at once and has one activity, so they have nothing to keep.
+    /// </summary>
     public static class AndroidPlatform
     {
-        public static Activity? CurrentActivity { get; private set; }
-
         extension(Platform)
         {
-            public static void Init(Activity activity, Bundle? bundle) => CurrentActivity = activity;
+            public static void Init(Activity activity, Bundle? bundle) { }
 
-            public static void OnResume(Activity? activity = null) => CurrentActivity = activity ?? CurrentActivity;
+            public static void OnResume(Activity? activity = null) { }
 
             public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
         }

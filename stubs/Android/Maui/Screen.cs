@@ -153,7 +153,7 @@ public sealed partial class Screen
         public void Press(string button)
         {
             var match = buttons.FirstOrDefault(b => b.Equals(button, StringComparison.OrdinalIgnoreCase))
-                ?? throw new InvalidOperationException($"The dialog has no button '{button}'");
+                ?? throw new NotOnScreenException($"The dialog has no button '{button}'");
             Pressed?.Invoke();
             _closed.TrySetResult(isPrompt ? (match == buttons[0] ? Text ?? "" : null!) : match);
         }

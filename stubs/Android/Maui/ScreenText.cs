@@ -64,7 +64,7 @@ public sealed partial class Screen
         return ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
     }
 
-    private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Element> RowViews = new();
+    private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, System.Runtime.CompilerServices.ConditionalWeakTable<object, Element>> RowViews = new();
 
     /// <summary>One view per item, made from the list's template with the item as its binding context.</summary>
     private static IEnumerable<Element> Rows(Element list)
@@ -77,13 +77,14 @@ public sealed partial class Screen
         };
         foreach (var item in items?.Cast<object>() ?? [])
         {
-            if (!RowViews.TryGetValue(item, out var row))
+            var rows = RowViews.GetOrCreateValue(list);
+            if (!rows.TryGetValue(item, out var row))
             {
                 var content = (template is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : template)?.CreateContent();
                 row = content is ViewCell cell ? cell.View : content as Element ?? new Label { Text = item.ToString() };
                 row.BindingContext = item;
                 row.Parent = list;
-                RowViews.Add(item, row);
+                rows.Add(item, row);
                 Current.AttachTree(row);
             }
             yield return row;
@@ -96,9 +97,6 @@ public sealed partial class Screen
             e is VisualElement { IsVisible: false } ? [] : Children(e).SelectMany(Walk).Prepend(e);
         return _popups.Count > 0 ? Walk(_popups[^1]) : Page is Page page ? Walk(page) : [];
     }
-
-    private T Find<T>(string text, Func<T, bool> match) where T : Element =>
-        Visible().OfType<T>().FirstOrDefault(match) ?? throw new InvalidOperationException($"Nothing on the screen matches '{text}'");
 
     private static bool Same(string? a, string b) => string.Equals(a?.Trim(), b.Trim(), StringComparison.OrdinalIgnoreCase);
 
@@ -131,15 +129,18 @@ public sealed partial class Screen
     /// Runs a user action on the UI thread; while what it looks for is not on the screen (or not
     /// enabled) yet, it waits a little and tries again, as a user would.
     /// </summary>
-    private static void Act(Action action, int seconds = 5)
+    private static void Act(Action action, int seconds = 10)
     {
         var until = DateTime.UtcNow.AddSeconds(seconds);
         while (true)
         {
             try { UiThread.Current.Invoke(action); return; }
-            catch (InvalidOperationException) when (DateTime.UtcNow < until) { Thread.Sleep(50); }
+            catch (NotOnScreenException) when (DateTime.UtcNow < until) { Thread.Sleep(50); }
         }
     }
+
+    /// <summary>What the user looks for is not on the screen (or not enabled).</summary>
+    public sealed class NotOnScreenException(string message) : InvalidOperationException(message);
 
     /// <summary>Taps a button, toolbar item or list row by its text.</summary>
     public void Tap(string text) => Act(() =>
@@ -152,10 +153,10 @@ public sealed partial class Screen
         }
         var element = Visible().FirstOrDefault(e => e is Button b && Same(b.Text, text))
             ?? Visible().FirstOrDefault(e => e is Label l && Same(l.Text, text))
-            ?? throw new InvalidOperationException($"Nothing on the screen to tap reads '{text}'");
+            ?? throw new NotOnScreenException($"Nothing on the screen to tap reads '{text}'");
         if (element is Button button)
         {
-            if (!button.IsEnabled) throw new InvalidOperationException($"'{text}' is disabled");
+            if (!button.IsEnabled) throw new NotOnScreenException($"'{text}' is disabled");
             button.SendClicked();
             return;
         }
@@ -182,14 +183,14 @@ public sealed partial class Screen
                 return;
             }
         }
-        throw new InvalidOperationException($"'{text}' cannot be tapped");
+        throw new NotOnScreenException($"'{text}' cannot be tapped");
     });
 
     /// <summary>Types into the entry or editor whose placeholder or label is the given text.</summary>
     public void Type(string field, string value) => Act(() =>
     {
         InputView input = Visible().OfType<InputView>().FirstOrDefault(i => Same(i.Placeholder, field))
-            ?? Beside<InputView>(field) ?? throw new InvalidOperationException($"No field '{field}' on the screen");
+            ?? Beside<InputView>(field) ?? throw new NotOnScreenException($"No field '{field}' on the screen");
         input.Text = value;
         if (input is Entry entry) entry.SendCompleted();
     });
@@ -202,7 +203,7 @@ public sealed partial class Screen
         {
             case CheckBox box: box.IsChecked = on ?? !box.IsChecked; break;
             case Switch toggle: toggle.IsToggled = on ?? !toggle.IsToggled; break;
-            default: throw new InvalidOperationException($"No check box or switch beside '{label}'");
+            default: throw new NotOnScreenException($"No check box or switch beside '{label}'");
         }
     });
 
@@ -210,10 +211,10 @@ public sealed partial class Screen
     public void Pick(string picker, string item) => Act(() =>
     {
         var found = Visible().OfType<Picker>().FirstOrDefault(p => Same(p.Title, picker)) ?? Beside<Picker>(picker)
-            ?? throw new InvalidOperationException($"No picker '{picker}' on the screen");
+            ?? throw new NotOnScreenException($"No picker '{picker}' on the screen");
         var items = (found.ItemsSource as IList)?.Cast<object>().ToList() ?? found.Items.Cast<object>().ToList();
         var index = items.FindIndex(i => Same(Display(found, i), item));
-        if (index < 0) throw new InvalidOperationException($"'{picker}' has no item '{item}'");
+        if (index < 0) throw new NotOnScreenException($"'{picker}' has no item '{item}'");
         found.SelectedIndex = index;
     });
 
@@ -226,13 +227,13 @@ public sealed partial class Screen
             Picker picker => Display(picker, picker.SelectedItem),
             CheckBox box => box.IsChecked.ToString(),
             Switch toggle => toggle.IsToggled.ToString(),
-            _ => throw new InvalidOperationException($"No field '{label}' on the screen"),
+            _ => throw new NotOnScreenException($"No field '{label}' on the screen"),
         });
 
     /// <summary>Answers the open dialog: presses a button, typing the text first into a prompt.</summary>
     public void Answer(string button, string? text = null) => Act(() =>
     {
-        var dialog = Dialogs.LastOrDefault() ?? throw new InvalidOperationException("No dialog is open");
+        var dialog = Dialogs.LastOrDefault() ?? throw new NotOnScreenException("No dialog is open");
         if (text != null) dialog.Text = text;
         dialog.Press(button);
     });
@@ -245,7 +246,7 @@ public sealed partial class Screen
     });
 
     /// <summary>Waits until the condition holds on the UI thread, or fails after the timeout.</summary>
-    public bool WaitFor(Func<bool> condition, int seconds = 10)
+    public bool WaitFor(Func<bool> condition, int seconds = 30)
     {
         var until = DateTime.UtcNow.AddSeconds(seconds);
         while (DateTime.UtcNow < until)

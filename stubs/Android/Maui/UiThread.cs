@@ -14,7 +14,7 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
 
     private readonly BlockingCollection<Action> _queue = new();
     private readonly Thread _thread;
-    private int _busy;
+    private int _pending;
 
     private UiThread()
     {
@@ -25,23 +25,26 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
     public bool IsDispatchRequired => Thread.CurrentThread != _thread;
 
     /// <summary>True while no work is queued or running on the UI thread.</summary>
-    public bool IsIdle => _queue.Count == 0 && Volatile.Read(ref _busy) == 0;
-
-    public Exception? LastError { get; private set; }
+    public bool IsIdle => Volatile.Read(ref _pending) == 0;
 
     private void Run()
     {
         SetSynchronizationContext(this);
         foreach (var work in _queue.GetConsumingEnumerable())
         {
-            Interlocked.Exchange(ref _busy, 1);
             try { work(); }
-            catch (Exception ex) { LastError = ex; Console.Error.WriteLine($"[UI thread] {ex.GetType().Name}: {ex.Message}"); }
-            finally { Interlocked.Exchange(ref _busy, 0); }
+            catch (Exception ex) { Console.Error.WriteLine($"[UI thread] {ex.GetType().Name}: {ex.Message}"); }
+            finally { Interlocked.Decrement(ref _pending); }
         }
     }
 
-    public override void Post(SendOrPostCallback d, object? state) => _queue.Add(() => d(state));
+    private void Enqueue(Action work)
+    {
+        Interlocked.Increment(ref _pending);
+        _queue.Add(work);
+    }
+
+    public override void Post(SendOrPostCallback d, object? state) => Enqueue(() => d(state));
 
     public override void Send(SendOrPostCallback d, object? state) => Invoke(() => d(state));
 
@@ -52,17 +55,17 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
     {
         if (!IsDispatchRequired) return work();
         var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
-        _queue.Add(() => { try { done.SetResult(work()); } catch (Exception ex) { done.SetException(ex); } });
+        Enqueue(() => { try { done.SetResult(work()); } catch (Exception ex) { done.SetException(ex); } });
         return done.Task.GetAwaiter().GetResult();
     }
 
     public void Invoke(Action work) => Invoke(() => { work(); return 0; });
 
-    public bool Dispatch(Action action) { _queue.Add(action); return true; }
+    public bool Dispatch(Action action) { Enqueue(action); return true; }
 
     public bool DispatchDelayed(TimeSpan delay, Action action)
     {
-        Task.Delay(delay).ContinueWith(_ => _queue.Add(action));
+        Task.Delay(delay).ContinueWith(_ => Enqueue(action));
         return true;
     }
 
