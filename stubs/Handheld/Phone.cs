@@ -22,9 +22,11 @@ public sealed class Phone
 
     public static string DefaultDataFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cynotec", "handheld");
 
-    public static Phone Start(string dataFolder)
+    /// <summary>Starts the app; <paramref name="shown"/> hears each toast and dialog from the first.</summary>
+    public static Phone Start(string dataFolder, Action<string>? shown = null)
     {
         Screen.Reset();
+        Screen.Current.Shown += shown;
         Essentials.Install(dataFolder, typeof(MainApplication).Assembly);
         SimulatedDevice.Install();
         return UiThread.Current.Invoke(() =>

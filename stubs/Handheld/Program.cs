@@ -4,8 +4,7 @@ using Stubs.Device;
 using Stubs.Handheld;
 
 var dataFolder = args.SkipWhile(a => a != "--data").Skip(1).FirstOrDefault() ?? Phone.DefaultDataFolder;
-var phone = Phone.Start(dataFolder);
-phone.Screen.Shown += text => Console.WriteLine($"  > {text}");
+var phone = Phone.Start(dataFolder, text => Console.WriteLine($"  > {text}"));
 Console.WriteLine($"CynoTec on the handheld (data in {dataFolder}). Type 'help' for the commands.");
 Show();
 
@@ -53,7 +52,8 @@ phone.Stop();
 void Show()
 {
     Thread.Sleep(300);
-    phone.Screen.WaitFor(() => UiThread.Current.IsIdle, 5);
+    // Polled from this thread: a check queued on the UI thread would itself keep it busy.
+    for (var until = DateTime.UtcNow.AddSeconds(5); !UiThread.Current.IsIdle && DateTime.UtcNow < until;) Thread.Sleep(50);
     Console.WriteLine(phone.Screen.Render());
 }
 
@@ -68,8 +68,9 @@ partial class Program
 {
     const string Help = """
         show                      show the screen again
-        tap <text>                tap a button, toolbar item or list row by its text
-        type <field> | <text>     type into the field with that placeholder or label
+        tap <text>                tap a button, toolbar item or list row by its text, a menu item by its
+                                  title, an image button or tappable image by its file name (add.png)
+        type <field> | <text>     type into the field with that placeholder or label (a search bar searches)
         check <label> [| on|off]  tick, clear or toggle the check box or switch beside a label
         pick <picker> | <item>    pick an item in a picker (by its title or label)
         answer <button> [| text]  answer the open alert, action sheet or prompt

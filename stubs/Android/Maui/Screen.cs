@@ -162,7 +162,9 @@ public sealed partial class Screen
             $"[{(isPrompt ? "prompt" : "alert")}] {title}: {message}{(isPrompt ? $" <{Text}>" : "")} [{string.Join("] [", buttons)}]";
     }
 
-    private sealed class ScreenViewHandler() : ViewHandler<IView, object>(new PropertyMapper<IView, ScreenViewHandler>())
+    /// <summary>A view with no platform behind it; a focus request is granted, as a tap on the field would.</summary>
+    private sealed class ScreenViewHandler() : ViewHandler<IView, object>(new PropertyMapper<IView, ScreenViewHandler>(),
+        new CommandMapper<IView, ScreenViewHandler> { [nameof(IView.Focus)] = (_, _, request) => (request as FocusRequest)?.TrySetResult(true) })
     {
         protected override object CreatePlatformView() => new();
     }

@@ -17,6 +17,8 @@ public sealed partial class Screen
         text.AppendLine($"== {page.Title ?? page.GetType().Name} ==");
         var toolbar = page.ToolbarItems.Select(t => $"{{{t.Text}}}").ToList();
         if (toolbar.Count > 0) text.AppendLine(string.Join(" ", toolbar));
+        var menu = Menu().Select(i => i.Title).ToList();
+        if (menu.Count > 0) text.AppendLine($"menu: {string.Join(" | ", menu)}");
         Write(page, text, 0);
         foreach (var popup in _popups.OfType<View>())
         {
@@ -47,7 +49,10 @@ public sealed partial class Screen
         Label label => label.FormattedText?.ToString() ?? label.Text,
         Entry entry => $"[{entry.Placeholder}: {(entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? "****" : entry.Text)}]{Disabled(entry)}",
         Editor editor => $"[{editor.Placeholder}: {editor.Text}]{Disabled(editor)}",
+        SearchBar search => $"[{search.Placeholder}: {search.Text}]",
         Button button => $"({button.Text}){Disabled(button)}",
+        ImageButton button => $"({FileName(button.Source)}){Disabled(button)}",
+        Image image => $"({FileName(image.Source)})",
         CheckBox box => box.IsChecked ? "[x]" : "[ ]",
         Switch toggle => toggle.IsToggled ? "<on>" : "<off>",
         Picker picker => $"<{picker.Title}: {Display(picker, picker.SelectedItem)}>",
@@ -56,6 +61,15 @@ public sealed partial class Screen
     };
 
     private static string Disabled(VisualElement element) => element.IsEnabled ? "" : " (disabled)";
+
+    /// <summary>An image is shown, and tapped, by its file's name.</summary>
+    private static string? FileName(ImageSource? source) => source is FileImageSource file ? Path.GetFileName(file.File) : null;
+
+    /// <summary>The shell menu's (flyout's) items, on a page of the shell's own with no popup over it.</summary>
+    private IEnumerable<BaseShellItem> Menu() =>
+        _popups.Count == 0 && Window?.Page is Shell { FlyoutBehavior: FlyoutBehavior.Flyout } shell && Page == shell.CurrentPage && shell.Navigation.NavigationStack.Count <= 1
+            ? ((IShellController)shell).GenerateFlyoutGrouping().SelectMany(g => g).OfType<BaseShellItem>()
+            : [];
 
     /// <summary>The children the user sees; a list's rows come from its items and template.</summary>
     private static IEnumerable<Element> Children(Element element)
@@ -151,19 +165,29 @@ public sealed partial class Screen
             item.Activate();
             return;
         }
-        var element = Visible().FirstOrDefault(e => e is Button b && Same(b.Text, text))
-            ?? Visible().FirstOrDefault(e => e is Label l && Same(l.Text, text))
-            ?? throw new NotOnScreenException($"Nothing on the screen to tap reads '{text}'");
-        if (element is Button button)
+        var element = Visible().FirstOrDefault(e => e is Button b && Same(b.Text, text) || e is ImageButton i && Same(FileName(i.Source), text));
+        if (element == null && Menu().FirstOrDefault(i => Same(i.Title, text)) is { } menuItem)
         {
-            if (!button.IsEnabled) throw new NotOnScreenException($"'{text}' is disabled");
+            ((IShellController)Window!.Page!).OnFlyoutItemSelected(menuItem);
+            return;
+        }
+        element ??= Visible().FirstOrDefault(e => e is Label l && Same(l.Text, text) || e is Image i && Same(FileName(i.Source), text))
+            ?? throw new NotOnScreenException($"Nothing on the screen to tap reads '{text}'");
+        if (element is IButtonController button)
+        {
+            if (!((VisualElement)element).IsEnabled) throw new NotOnScreenException($"'{text}' is disabled");
             button.SendClicked();
             return;
         }
-        // A label: the nearest tappable element around it, or the list row it is in.
+        // A label or image: the nearest tappable element over it (a later view in the same grid
+        // cell) or around it, or the list row it is in.
         for (var e = element; e != null; e = e.Parent)
         {
-            if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
+            // The views at its place, the topmost first: later views in the same grid cell lie over it.
+            var stack = e is not View own ? [] : e.Parent is Grid grid
+                ? grid.Children.OfType<View>().Where(v => Grid.GetRow(v) == Grid.GetRow(own) && Grid.GetColumn(v) == Grid.GetColumn(own)).SkipWhile(v => v != own).Reverse()
+                : [own];
+            if (stack.Select(v => (v, tap: v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault())).FirstOrDefault(t => t.tap != null) is ({ } view, { } tap))
             {
                 // SendTapped (internal) runs the command and raises Tapped, as a real tap does.
                 typeof(TapGestureRecognizer).GetMethod("SendTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic,
@@ -193,6 +217,7 @@ public sealed partial class Screen
             ?? Beside<InputView>(field) ?? throw new NotOnScreenException($"No field '{field}' on the screen");
         input.Text = value;
         if (input is Entry entry) entry.SendCompleted();
+        if (input is SearchBar search) ((ISearchBarController)search).OnSearchButtonPressed();
     });
 
     /// <summary>Ticks or clears the check box or switch beside a label; toggles when no state is given.</summary>
