@@ -44,6 +44,9 @@ public class CognitoUser
     /// <summary>Sends a password reset code to the user's email; an unknown user gets <see cref="UserNotFoundException"/>.</summary>
     public Task ForgotPasswordAsync() => Task.Run(() => SignInService.SendCode(this, "password reset"));
 
+    /// <summary>Sets a new password with the reset code last sent to the user.</summary>
+    public Task ConfirmForgotPasswordAsync(string confirmationCode, string newPassword) => Task.Run(() => SignInService.ResetPassword(this, confirmationCode, newPassword));
+
     public CognitoAWSCredentials GetCognitoAWSCredentials(string identityPoolID, RegionEndpoint region) => new(identityPoolID, region);
 }
 

@@ -55,6 +55,8 @@ namespace Amazon.CognitoIdentityProvider.Model
     public class UserNotConfirmedException(string message) : AmazonCognitoIdentityProviderException(message);
     public class TooManyFailedAttemptsException(string message) : AmazonCognitoIdentityProviderException(message);
     public class UserNotFoundException(string message) : AmazonCognitoIdentityProviderException(message);
+    public class CodeMismatchException(string message) : AmazonCognitoIdentityProviderException(message);
+    public class InvalidPasswordException(string message) : AmazonCognitoIdentityProviderException(message);
 }
 
 namespace Amazon.CognitoIdentity

@@ -28,7 +28,8 @@ static class SignInService
         new JsonSerializerOptions(JsonSerializerDefaults.Web) { ReadCommentHandling = JsonCommentHandling.Skip })!);
     static readonly Dictionary<string, (string User, ChallengeNameType Step, DateTime Expires)> Sessions = [];
     static readonly HashSet<string> Secrets = [];
-    /// <summary>The last code "sent" to each user, by username.</summary>
+    /// <summary>The last code "sent" to each user, by what it is for and username.</summary>
+    static readonly Dictionary<(string What, string User), string> Codes = [];
     static readonly Lock Gate = new();
 
     /// <summary>Finds a user by username or email, ignoring case.</summary>
@@ -69,8 +70,7 @@ static class SignInService
         lock (Gate)
         {
             var u = Challenge(cu, session, ChallengeNameType.NEW_PASSWORD_REQUIRED);
-            if (newPassword is not { Length: >= 8 })
-                throw new AmazonCognitoIdentityProviderException("Password does not conform to policy: Password not long enough.");
+            CheckPolicy(newPassword);
             Sessions.Remove(session!);
             u.Password = newPassword;
             u.NewPasswordRequired = false;
@@ -115,8 +115,32 @@ static class SignInService
         lock (Gate)
         {
             var u = Find(cu.Username) ?? throw new UserNotFoundException("Username/client id combination not found.");
-            Console.WriteLine($"[sign-in service] {what} code for {u.Username} sent to {u.Attributes.GetValueOrDefault("email", "(no email)")}");
+            var code = RandomNumberGenerator.GetInt32(1_000_000).ToString("D6");
+            Codes[(what, u.Username)] = code;
+            // The console stands where the user's mail would be.
+            Console.WriteLine($"[sign-in service] {what} code {code} for {u.Username} sent to {u.Attributes.GetValueOrDefault("email", "(no email)")}");
         }
+    }
+
+    /// <summary>Sets a new password when the code is the last reset code sent to the user; the code is then used up.</summary>
+    internal static void ResetPassword(CognitoUser cu, string? code, string? newPassword)
+    {
+        lock (Gate)
+        {
+            var u = Find(cu.Username) ?? throw new UserNotFoundException("Username/client id combination not found.");
+            if (code == null || Codes.GetValueOrDefault(("password reset", u.Username)) != code)
+                throw new CodeMismatchException("Invalid verification code provided, please try again.");
+            CheckPolicy(newPassword);
+            Codes.Remove(("password reset", u.Username));
+            u.Password = newPassword!;
+            u.Failures = 0;
+        }
+    }
+
+    static void CheckPolicy(string? password)
+    {
+        if (password is not { Length: >= 8 })
+            throw new InvalidPasswordException("Password does not conform to policy: Password not long enough.");
     }
 
     internal static void SignOut(string? accessToken)

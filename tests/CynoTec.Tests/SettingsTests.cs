@@ -32,6 +32,24 @@ public class SettingsTests
     }
 
     [Fact]
+    public async Task Reset_puts_the_defaults_back_only_when_confirmed()
+    {
+        using var app = OpenSettings();
+        var db = app.Service<IDatabaseService>();
+        app.Screen.Check("Enable Audio", true);
+        app.Screen.Tap("Reset");
+        app.Answer("Reset Settings", "No");
+        Assert.Equal("True", app.Screen.ValueOf("Enable Audio"));
+        Assert.Equal("operator", (await db.GetDeviceSettingsAsync(1)).Username);
+
+        app.Screen.Tap("Reset");
+        app.Answer("Reset Settings", "Yes");
+        app.Answer("Success", "OK");
+        Assert.Equal("False", app.Screen.ValueOf("Enable Audio"));
+        Assert.Equal("", (await db.GetDeviceSettingsAsync(1)).Username);
+    }
+
+    [Fact]
     public void Config_opens_the_reader_settings()
     {
         using var app = OpenSettings();

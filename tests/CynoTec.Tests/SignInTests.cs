@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using CynoTec.Services;
 using CynoTec.Views;
 
@@ -58,17 +59,45 @@ public class SignInTests
     }
 
     [Fact]
-    public void Forgot_password_sends_a_code_to_a_known_user_only()
+    public void Forgot_password_sets_a_new_password_with_the_mailed_code()
     {
         using var app = new Handheld();
         app.Answer("Welcome", "Ok");
-        app.Screen.Type("Email/Username", "operator");
-        app.Screen.Tap("Forgot Password");
-        app.Answer("Forgot Password", "Cancel");
-
         app.Screen.Type("Email/Username", "nobody");
         app.Screen.Tap("Forgot Password");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Dialogs.Any(d => d.Message!.StartsWith("Failed to initiate password reset"))));
+        app.Answer("Forgot Password", "Ok");
+
+        // The sign-in service's mail: the reset code printed on the console.
+        var mail = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(mail);
+        string Reset(bool mailedCode, string password)
+        {
+            app.Screen.Tap("Forgot Password");
+            Assert.True(app.Screen.WaitFor(() => app.Screen.Dialogs.Any(d => d.IsPrompt)));
+            app.Answer("Forgot Password", "Ok", mailedCode ? Regex.Matches(mail.ToString(), @"reset code (\d+)")[^1].Groups[1].Value : "000000x");
+            app.Answer("Forgot Password", "Ok", password);
+            Assert.True(app.Screen.WaitFor(() => app.Screen.Dialogs.Any(d => d.Title == "Forgot Password" && !d.IsPrompt)));
+            var message = app.Screen.Dialogs.Last(d => d.Title == "Forgot Password").Message!;
+            app.Answer("Forgot Password", "Ok");
+            return message;
+        }
+        try
+        {
+            app.Screen.Type("Email/Username", "dispatcher");
+            Assert.StartsWith("Invalid verification code", Reset(false, "Dispatch#2026"));
+            Assert.StartsWith("Password does not conform to policy", Reset(true, "short"));
+            Assert.StartsWith("Your password has been reset", Reset(true, "Dispatch#2026"));
+        }
+        finally { Console.SetOut(console); }
+
+        app.SignInAgain("dispatcher", "Dispatch#2024");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Dialogs.Any(d => d.Message == "Authentication Failed")));
+        app.Answer("Error", "Ok");
+        app.SignInAgain("dispatcher", "Dispatch#2026");
+        app.Answer("MFA Code", "Ok", "246810");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
     }
 
     [Fact]

@@ -289,14 +289,36 @@ public partial class SignInViewModel : ObservableObject
     {
         try
         {
-            var providerClient = new AmazonCognitoIdentityProviderClient(_awsService.GetCredentials(), Amazon.RegionEndpoint.USWest2);
-            var userPool = new CognitoUserPool(App.ConstantsVar.userPoolID, App.ConstantsVar.clientID, providerClient, App.ConstantsVar.clientSecret);
-            await new CognitoUser(Username, App.ConstantsVar.clientID, userPool, providerClient, App.ConstantsVar.clientSecret).ForgotPasswordAsync();
+            await ResetUser().ForgotPasswordAsync();
             return true;
         }
         catch (Exception)
         {
             return false;
         }
+    }
+
+    /// <summary>
+    /// Sets the entered user's new password with the reset code; null when the sign-in service
+    /// takes it, else the service's message.
+    /// </summary>
+    public async Task<string?> ConfirmForgotPassword(string code, string newPassword)
+    {
+        try
+        {
+            await ResetUser().ConfirmForgotPasswordAsync(code, newPassword);
+            return null;
+        }
+        catch (Exception ex)
+        {
+            return ex.Message;
+        }
+    }
+
+    private CognitoUser ResetUser()
+    {
+        var providerClient = new AmazonCognitoIdentityProviderClient(_awsService.GetCredentials(), Amazon.RegionEndpoint.USWest2);
+        var userPool = new CognitoUserPool(App.ConstantsVar.userPoolID, App.ConstantsVar.clientID, providerClient, App.ConstantsVar.clientSecret);
+        return new CognitoUser(Username, App.ConstantsVar.clientID, userPool, providerClient, App.ConstantsVar.clientSecret);
     }
 }

@@ -98,7 +98,16 @@ public partial class SignInPage : ContentPage
                     var result = await DisplayPromptAsync("Forgot Password", "Check your email for your reset code.\n\nIf you don't receive your code in a few minutes please check your spam folder.", "Ok", "Cancel");
                     if (!string.IsNullOrEmpty(result))
                     {
-                        return;
+                        var newPassword = await DisplayPromptAsync("Forgot Password", "Please enter a new password that is at least 8 characters long.", "Ok", "Cancel");
+                        if (string.IsNullOrEmpty(newPassword))
+                        {
+                            return;
+                        }
+
+                        _viewModel.IsBusy = true;
+                        var error = await _viewModel.ConfirmForgotPassword(result, newPassword);
+                        _viewModel.IsBusy = false;
+                        await DisplayAlert("Forgot Password", error ?? "Your password has been reset. Please sign in with your new password.", "Ok");
                     }
                 }
                 else
