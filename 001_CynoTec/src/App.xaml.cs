@@ -22,7 +22,8 @@ public partial class App : Application
 
     /// <summary>
     /// Starts the UHF reader and checks once whether a newer version is offered, when the app
-    /// starts; with a valid stored session it opens the scan page instead of the sign-in page.
+    /// starts; with a valid stored session it opens the scan page instead of the sign-in page and
+    /// starts the syncs.
     /// </summary>
     protected override async void OnStart()
     {
@@ -32,6 +33,10 @@ public partial class App : Application
         if (services != null && await services.GetRequiredService<IAuthenticationService>().IsAuthenticated())
         {
             await Shell.Current.GoToAsync("///ScanPage");
+            // The same syncs that a sign-in starts, not awaited; the freight sync's retries start with it.
+            services.GetRequiredService<IDatabaseService>().DownloadFleetMembers();
+            services.GetRequiredService<IFreightSyncService>().SyncIfConnected();
+            services.GetRequiredService<IPickListSyncService>().SyncIfConnected();
         }
     }
 

@@ -132,7 +132,8 @@ public static class FreightServerHost
                     var known = s.Freight[guid] as JsonObject;
                     if (action == "createShipment" && known is not null) return Results.Conflict($"freight {guid} exists");
                     if (action != "createShipment" && known is null) return Results.NotFound($"no freight {guid}");
-                    var stamp = Json.Long(body, "updatedTime") is var t and > 0 ? t : DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+                    // The back end stamps each write with its own time, whatever the client sent.
+                    var stamp = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
                     if (action == "updateFreightLocation")
                     {
                         known![Json.Key(known, "pkg_location")] = body[Json.Key(body, "pkg_location")]?.DeepClone();
@@ -193,9 +194,6 @@ static class Json
 
     public static string Str(JsonNode? n, string name) =>
         n is JsonObject o && o[Key(o, name)] is JsonValue v ? v.ToString() : "";
-
-    public static long Long(JsonObject o, string name) =>
-        o[Key(o, name)] is JsonValue v && v.TryGetValue(out long l) ? l : 0;
 
     /// <summary>Row keys and flags of the device's own SQLite copy; another device must not get them back.</summary>
     public static void DropDeviceOnly(JsonObject o)

@@ -115,6 +115,23 @@ public class ScanTests
     }
 
     [Fact]
+    public void Update_Destination_sets_the_selected_rows_and_refuses_an_empty_one()
+    {
+        using var app = Handheld.OnScanPage();
+        SimulatedDevice.PutTag(Epc + "1");
+        SimulatedDevice.PutTag(Epc + "2");
+        app.Trigger("Total: 2");
+        app.Screen.Check("Total: 2", true);
+        app.Screen.Tap("menu.png");
+        app.Answer("Actions for 2 selected item(s)", "Update Destination");
+        app.Screen.Tap("Update");
+        app.Answer("Error", "OK");
+        app.Screen.Type("Enter destination", "ANC");
+        app.Expect("Updated destination for 2 item(s)", () => app.Screen.Tap("Update"));
+        Assert.Equal(["ANC", "ANC"], new[] { "HFC-1001", "HFC-1002" }.Select(id => (string?)app.OnServer(id)!["destination"]));
+    }
+
+    [Fact]
     public async Task A_status_update_finds_untagged_freight_by_its_row_not_by_the_empty_tag()
     {
         using var app = Handheld.OnScanPage();

@@ -4,6 +4,7 @@ using System.Text.Json.Nodes;
 using CynoTec.Models;
 using CynoTec.Services;
 using Microsoft.Maui.Handheld;
+using Stubs.Device;
 
 namespace CynoTec.Tests;
 
@@ -52,6 +53,66 @@ public class ServerTests
         Assert.Equal("Edited here", (string?)app.OnServer("HFC-1001")!["vesselName"]);
         Assert.NotNull(app.OnServer("HFC-2001"));
         Assert.All(await db.GetFreightAsync(), f => Assert.True(f.WebSynced));
+    }
+
+    [Fact]
+    public void A_restart_with_the_stored_session_sends_what_was_saved_offline()
+    {
+        using var app = Handheld.OnScanPage();
+        var db = app.Service<IDatabaseService>();
+        var item = db.GetFreightAsync().Result.Single(f => f.GUID == Guid1);
+        (item.VesselName, item.WebSynced) = ("Edited offline", false);
+        db.SaveFreightAsync(item).Wait();
+        app.Restart();
+        Assert.True(Handheld.Until(() => (string?)app.OnServer("HFC-1001")!["vesselName"] == "Edited offline"));
+    }
+
+    /// <summary>Signed in on a second handheld too, which now holds the server's freight; back on the first.</summary>
+    static Handheld TwoHandhelds()
+    {
+        var app = Handheld.OnScanPage();
+        app.Restart("second");
+        app.SignIn();
+        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.Count == 2));
+        app.Restart();
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is CynoTec.Views.ScanPage));
+        return app;
+    }
+
+    [Fact]
+    public void A_status_set_from_the_action_menu_reaches_the_other_handheld()
+    {
+        using var app = TwoHandhelds();
+        SimulatedDevice.PutTag("E28011700000020A1B2C0001");
+        SimulatedDevice.PutTag("E28011700000020A1B2C0002");
+        app.Trigger("Total: 2");
+        app.Screen.Check("Total: 2", true);
+        app.Screen.Tap("menu.png");
+        app.Answer("Actions for 2 selected item(s)", "Update Status");
+        app.Expect("Updated status for 2 item(s)", () => app.Screen.Tap("Delivered"));
+        app.Restart("second");
+        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.All(f => f.Status == "Delivered")));
+    }
+
+    [Fact]
+    public void A_photo_added_on_one_handheld_shows_on_the_other_and_stays_on_the_server()
+    {
+        using var app = TwoHandhelds();
+        SimulatedDevice.HoldBarcode("HFC-1001");
+        app.Trigger("HFC-1001");
+        app.Screen.Tap("HFC-1001");
+        var photo = Path.Combine(app.DataFolder, "crate.jpg");
+        File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF, 0xD9]);
+        HandheldMediaPicker.Next(photo);
+        app.Screen.Tap("Take Photo");
+        Assert.True(Handheld.Until(() => app.OnServer("HFC-1001")!["Attachments"]!.AsArray().Count == 1));
+
+        app.Restart("second");
+        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightByShippingIdAsync("HFC-1001").Result.Attachments.Count == 1));
+        app.Trigger("HFC-1001");
+        app.Screen.Tap("HFC-1001");
+        Assert.True(app.Shows("(crate.jpg)"));
+        Assert.Single(app.OnServer("HFC-1001")!["Attachments"]!.AsArray());
     }
 
     [Fact]

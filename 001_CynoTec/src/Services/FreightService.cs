@@ -850,6 +850,9 @@ public async Task<bool> SyncWithServerAsync()
             attachment.FileSize = fileData.Length;
             freight.Attachments.Where(X => X.GUID == attachment.GUID && X.FileName == attachment.FileName).ToList().ForEach(x => x.FileSize = attachment.FileSize);
             freight.Attachments.Where(X => X.GUID == attachment.GUID && X.FileName == attachment.FileName).ToList().ForEach(x => x.IsWebSynced = true);
+            // A photo the item does not list yet is recorded on it, as the server lists it.
+            if (!freight.Attachments.Any(x => x.GUID == attachment.GUID && x.FileName == attachment.FileName))
+                freight.Attachments.Add(attachment);
             
             return true;
         }

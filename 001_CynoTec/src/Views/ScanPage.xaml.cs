@@ -174,6 +174,7 @@ public partial class ScanPage : ContentPage
                 "Bulk Edit",
                 "Transfer Freight",
                 "Assign Recipient",
+                "Update Destination",
                 "Update Status",
                 "Update Type"
             );
