@@ -45,12 +45,15 @@ public sealed class Phone
         UiThread.Current.Invoke(() => Activity.DispatchKeyEvent(new KeyEvent(down ? KeyEventActions.Down : KeyEventActions.Up, (Keycode)code)));
     }
 
-    /// <summary>Closes the app and ends its process: the activity is destroyed, then the app's services go.</summary>
+    /// <summary>
+    /// Closes the app and ends its process: the activity is destroyed, the app's work left on the
+    /// UI thread is dropped, then the app's services go.
+    /// </summary>
     public void Stop()
     {
         if (_stopped) return;
         _stopped = true;
-        UiThread.Current.Invoke(Activity.PerformDestroy);
+        UiThread.Current.Invoke(() => { Activity.PerformDestroy(); UiThread.Current.EndRun(); });
         (Microsoft.Maui.MauiApplication.Current.Services as IDisposable)?.Dispose();
     }
 }

@@ -17,12 +17,8 @@ public class DetailTests
     static Handheld OnDetail(string shippingId = "HFC-1001", Action<IDatabaseService>? before = null)
     {
         var app = Handheld.OnScanPage();
-        var db = app.Service<IDatabaseService>();
-        before?.Invoke(db);
-        SimulatedDevice.HoldBarcode(shippingId);
-        app.Trigger(shippingId);
-        app.Screen.Tap(shippingId);
-        Assert.True(app.Screen.WaitFor(() => (app.Screen.Page?.BindingContext as FreightDetailViewModel)?.FreightItem?.ShippingID == shippingId), app.Screen.Render());
+        before?.Invoke(app.Service<IDatabaseService>());
+        app.OpenFreight(shippingId);
         return app;
     }
 

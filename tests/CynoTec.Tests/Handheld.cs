@@ -75,6 +75,15 @@ public sealed class Handheld : IDisposable
         Phone.Key(139, false);
     }
 
+    /// <summary>From the scan page: reads the freight's barcode, taps its row and waits for its details.</summary>
+    public void OpenFreight(string shippingId)
+    {
+        SimulatedDevice.HoldBarcode(shippingId);
+        Trigger(shippingId);
+        Screen.Tap(shippingId);
+        Assert.True(Screen.WaitFor(() => (Screen.Page?.BindingContext as ViewModels.FreightDetailViewModel)?.FreightItem?.ShippingID == shippingId), Screen.Render());
+    }
+
     /// <summary>Switches the scan page to a mode through its Mode dialog.</summary>
     public void Mode(string mode)
     {
@@ -144,10 +153,13 @@ public sealed class Handheld : IDisposable
         Screen.Tap("Sign In");
     }
 
+    /// <summary>Closes the app and the server; the test fails if work on the UI thread threw while it ran.</summary>
     public void Dispose()
     {
         Phone.Stop();
         Server?.StopAsync().GetAwaiter().GetResult();
         try { Directory.Delete(DataFolder, true); } catch (IOException) { }
+        var errors = UiThread.Current.TakeErrors();
+        Assert.True(errors.Count == 0, "The UI thread threw: " + string.Join("; ", errors.Select(e => e.ToString())));
     }
 }

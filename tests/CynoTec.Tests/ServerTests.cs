@@ -98,9 +98,7 @@ public class ServerTests
     public void A_photo_added_on_one_handheld_shows_on_the_other_and_stays_on_the_server()
     {
         using var app = TwoHandhelds();
-        SimulatedDevice.HoldBarcode("HFC-1001");
-        app.Trigger("HFC-1001");
-        app.Screen.Tap("HFC-1001");
+        app.OpenFreight("HFC-1001");
         var photo = Path.Combine(app.DataFolder, "crate.jpg");
         File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF, 0xD9]);
         HandheldMediaPicker.Next(photo);
@@ -109,8 +107,7 @@ public class ServerTests
 
         app.Restart("second");
         Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightByShippingIdAsync("HFC-1001").Result.Attachments.Count == 1));
-        app.Trigger("HFC-1001");
-        app.Screen.Tap("HFC-1001");
+        app.OpenFreight("HFC-1001");
         Assert.True(app.Shows("(crate.jpg)"));
         Assert.Single(app.OnServer("HFC-1001")!["Attachments"]!.AsArray());
     }

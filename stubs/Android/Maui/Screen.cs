@@ -118,7 +118,7 @@ public sealed partial class Screen
 
         public object? GetKeyedService(Type serviceType, object? serviceKey) => serviceKey switch
         {
-            "Microsoft.Maui.Controls.DisplayAlert" => (Func<Page, AlertArguments, Task<bool>>)((_, a) => screen.Ask(a.Title, a.Message, [a.Accept, a.Cancel], false).ContinueWith(t => t.Result == a.Accept && a.Accept != null)),
+            "Microsoft.Maui.Controls.DisplayAlert" => (Func<Page, AlertArguments, Task<bool>>)((_, a) => screen.Ask(a.Title, a.Message, [a.Accept, a.Cancel], false).ContinueWith(t => t.Result == a.Accept && a.Accept != null, TaskContinuationOptions.ExecuteSynchronously)),
             "Microsoft.Maui.Controls.DisplayActionSheet" => (Func<Page, ActionSheetArguments, Task<string>>)((_, a) => screen.Ask(a.Title, null, [.. a.Buttons, a.Destruction, a.Cancel], false)),
             "Microsoft.Maui.Controls.DisplayPrompt" => (Func<Page, PromptArguments, Task<string>>)((_, a) => screen.Ask(a.Title, a.Message, [a.Accept, a.Cancel], true, a.InitialValue)),
             _ => (inner as IKeyedServiceProvider)?.GetKeyedService(serviceType, serviceKey),
@@ -140,7 +140,7 @@ public sealed partial class Screen
     /// <summary>An open alert, action sheet or prompt.</summary>
     public sealed class Dialog(string? title, string? message, List<string> buttons, bool isPrompt, string? text)
     {
-        private readonly TaskCompletionSource<string> _closed = new(TaskCreationOptions.RunContinuationsAsynchronously);
+        private readonly TaskCompletionSource<string> _closed = new();
         public string? Title => title;
         public string? Message => message;
         public IReadOnlyList<string> Buttons => buttons;
@@ -149,14 +149,17 @@ public sealed partial class Screen
         internal Task<string> Closed => _closed.Task;
         internal Action? Pressed { get; set; }
 
-        /// <summary>Presses a button; a prompt's first button (its accept) returns the typed text.</summary>
-        public void Press(string button)
+        /// <summary>
+        /// Presses a button; a prompt's first button (its accept) returns the typed text. As on the
+        /// device, the press runs on the UI thread, and so does the app's code that waited for it.
+        /// </summary>
+        public void Press(string button) => UiThread.Current.Invoke(() =>
         {
             var match = buttons.FirstOrDefault(b => b.Equals(button, StringComparison.OrdinalIgnoreCase))
                 ?? throw new NotOnScreenException($"The dialog has no button '{button}'");
             Pressed?.Invoke();
             _closed.TrySetResult(isPrompt ? (match == buttons[0] ? Text ?? "" : null!) : match);
-        }
+        });
 
         public override string ToString() =>
             $"[{(isPrompt ? "prompt" : "alert")}] {title}: {message}{(isPrompt ? $" <{Text}>" : "")} [{string.Join("] [", buttons)}]";

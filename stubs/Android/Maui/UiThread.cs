@@ -5,20 +5,27 @@ using Microsoft.Maui.Dispatching;
 namespace Microsoft.Maui.Handheld;
 
 /// <summary>
-/// The one UI thread: a queue of work run in order, with a SynchronizationContext so that awaits in
-/// page code come back to it, and a MAUI dispatcher over it.
+/// The one UI thread: a queue of work run in order, a MAUI dispatcher over it, and for each run of
+/// the app a SynchronizationContext, so that awaits in page code come back to it. When the app
+/// stops, the work of its run that is still queued or still to come is dropped.
 /// </summary>
-public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherProvider
+public sealed class UiThread : IDispatcher, IDispatcherProvider
 {
     public static UiThread Current { get; } = new UiThread();
 
-    private readonly BlockingCollection<Action> _queue = new();
+    private readonly BlockingCollection<(Run Run, Action Work)> _queue = new();
+    private readonly ConcurrentQueue<Exception> _errors = new();
     private readonly Thread _thread;
+    private Run _run;
     private int _pending;
+
+    /// <summary>The run whose work is running; it flows into the tasks, timers and threads that work starts.</summary>
+    private static readonly AsyncLocal<Run?> Owner = new();
 
     private UiThread()
     {
-        _thread = new Thread(Run) { IsBackground = true, Name = "UI thread" };
+        _run = new Run(this);
+        _thread = new Thread(Loop) { IsBackground = true, Name = "UI thread" };
         _thread.Start();
     }
 
@@ -27,28 +34,47 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
     /// <summary>True while no work is queued or running on the UI thread.</summary>
     public bool IsIdle => Volatile.Read(ref _pending) == 0;
 
-    private void Run()
+    private void Loop()
     {
-        SetSynchronizationContext(this);
-        foreach (var work in _queue.GetConsumingEnumerable())
+        foreach (var (run, work) in _queue.GetConsumingEnumerable())
         {
-            try { work(); }
-            catch (Exception ex) { Console.Error.WriteLine($"[UI thread] {ex.GetType().Name}: {ex.Message}"); }
+            try
+            {
+                if (run.Ended) continue;
+                Owner.Value = run;
+                SynchronizationContext.SetSynchronizationContext(run);
+                work();
+            }
+            catch (Exception ex)
+            {
+                _errors.Enqueue(ex);
+                Console.Error.WriteLine($"[UI thread] {ex.GetType().Name}: {ex.Message}");
+            }
             finally { Interlocked.Decrement(ref _pending); }
         }
     }
 
-    private void Enqueue(Action work)
+    /// <summary>Queues work for the run it comes from: the caller's own, else the app's current run.</summary>
+    private void Enqueue(Action work, Run? run = null)
     {
         Interlocked.Increment(ref _pending);
-        _queue.Add(work);
+        _queue.Add((run ?? Owner.Value ?? _run, work));
     }
 
-    public override void Post(SendOrPostCallback d, object? state) => Enqueue(() => d(state));
+    /// <summary>Ends the app's run: its work still queued, and what its tasks queue later, is dropped.</summary>
+    public void EndRun()
+    {
+        _run.Ended = true;
+        _run = new Run(this);
+    }
 
-    public override void Send(SendOrPostCallback d, object? state) => Invoke(() => d(state));
-
-    public override SynchronizationContext CreateCopy() => this;
+    /// <summary>The exceptions that work on the UI thread has thrown since the last call; they are cleared.</summary>
+    public List<Exception> TakeErrors()
+    {
+        var errors = new List<Exception>();
+        while (_errors.TryDequeue(out var ex)) errors.Add(ex);
+        return errors;
+    }
 
     /// <summary>Runs work on the UI thread and waits for it, passing on its exception.</summary>
     public T Invoke<T>(Func<T> work)
@@ -72,6 +98,15 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
     public IDispatcherTimer CreateTimer() => new Timer(this);
 
     public IDispatcher? GetForCurrentThread() => this;
+
+    /// <summary>One run of the app on the UI thread, as the SynchronizationContext of its work.</summary>
+    private sealed class Run(UiThread thread) : SynchronizationContext
+    {
+        public volatile bool Ended;
+        public override void Post(SendOrPostCallback d, object? state) => thread.Enqueue(() => d(state), this);
+        public override void Send(SendOrPostCallback d, object? state) => thread.Invoke(() => d(state));
+        public override SynchronizationContext CreateCopy() => this;
+    }
 
     private sealed class Timer(UiThread thread) : IDispatcherTimer
     {
