@@ -1,10 +1,8 @@
-// Stand-in for CommunityToolkit.Maui (popup, toast, inverted-bool converter), shown on the
+// Stand-in for CommunityToolkit.Maui (popup, toast), shown on the
 // handheld's headless screen.
-using System.Globalization;
 using CommunityToolkit.Maui.Core;
 using Microsoft.Maui.Handheld;
 
-[assembly: XmlnsDefinition("http://schemas.microsoft.com/dotnet/2022/maui/toolkit", "CommunityToolkit.Maui.Converters")]
 [assembly: XmlnsDefinition("http://schemas.microsoft.com/dotnet/2022/maui/toolkit", "CommunityToolkit.Maui.Views")]
 
 namespace CommunityToolkit.Maui
@@ -72,14 +70,5 @@ namespace CommunityToolkit.Maui.Views
     public static class PopupExtensions
     {
         public static Task<object?> ShowPopupAsync(this Page page, Popup popup) => popup.Open(page);
-    }
-}
-
-namespace CommunityToolkit.Maui.Converters
-{
-    public class InvertedBoolConverter : IValueConverter
-    {
-        public object? Convert(object? value, Type targetType, object? parameter, CultureInfo culture) => value is bool b ? !b : value;
-        public object? ConvertBack(object? value, Type targetType, object? parameter, CultureInfo culture) => value is bool b ? !b : value;
     }
 }

@@ -11,29 +11,14 @@ public static class MessagingCenter
 
     private static readonly List<Subscription> Subscriptions = new();
 
-    public static void Send<TSender>(TSender sender, string message) where TSender : class => Deliver(sender, message, null, null);
-
     public static void Send<TSender, TArgs>(TSender sender, string message, TArgs args) where TSender : class => Deliver(sender, message, typeof(TArgs), args);
-
-    public static void Subscribe<TSender>(object subscriber, string message, Action<TSender> callback, TSender? source = null) where TSender : class =>
-        Add(subscriber, typeof(TSender), null, message, callback);
 
     public static void Subscribe<TSender, TArgs>(object subscriber, string message, Action<TSender, TArgs> callback, TSender? source = null) where TSender : class =>
         Add(subscriber, typeof(TSender), typeof(TArgs), message, callback);
 
-    public static void Unsubscribe<TSender>(object subscriber, string message) where TSender : class => Remove(subscriber, typeof(TSender), null, message);
-
-    public static void Unsubscribe<TSender, TArgs>(object subscriber, string message) where TSender : class => Remove(subscriber, typeof(TSender), typeof(TArgs), message);
-
     private static void Add(object subscriber, Type sender, Type? args, string message, Delegate callback)
     {
         lock (Subscriptions) Subscriptions.Add(new(new WeakReference(subscriber), sender, args, message, callback, Application.Current));
-    }
-
-    private static void Remove(object subscriber, Type sender, Type? args, string message)
-    {
-        lock (Subscriptions)
-            Subscriptions.RemoveAll(s => s.Subscriber.Target == subscriber && s.SenderType == sender && s.ArgsType == args && s.Message == message);
     }
 
     private static void Deliver(object sender, string message, Type? args, object? value)

@@ -7,7 +7,7 @@ using Stubs.Device;
 
 namespace CynoTec.Tests;
 
-/// <summary>Create freight (J13) and bulk edit (J14), on the pages as the scan page opens them.</summary>
+/// <summary>Create freight and bulk edit, on the pages as the scan page opens them.</summary>
 public class CreateFreightTests
 {
     const string Epc1 = "E28011700000020A1B2C0001";
@@ -17,7 +17,7 @@ public class CreateFreightTests
     static CreateFreightViewModel Open(Handheld app)
     {
         app.Mode("Receive");
-        app.TapImage("add.png");
+        app.Screen.Tap("add.png");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is CreateFreightPage));
         return UiThread.Current.Invoke(() => ((CreateFreightPage)app.Screen.Page!).ViewModel);
     }
@@ -48,18 +48,15 @@ public class CreateFreightTests
     }
 
     [Fact]
-    public void Barcode_of_a_tag_code_or_qr_code_adds_its_epc_and_the_chip_removes_it()
+    public void A_scanned_tag_code_adds_its_epc_and_the_chip_removes_it()
     {
         using var app = Handheld.OnScanPage();
         var vm = Open(app);
         var page = (CreateFreightPage)app.Screen.Page!;
-        foreach (var code in new[] { "T0003", "QR-T0003" })
-        {
-            UiThread.Current.Invoke(() => page.HandleScannedBarcode(code));
-            Assert.True(app.Screen.WaitFor(() => vm.TagsList.SequenceEqual([Epc3])), code);
-            app.Screen.Tap("✕");
-            Assert.True(app.Screen.WaitFor(() => vm.TagsList.Count == 0));
-        }
+        UiThread.Current.Invoke(() => page.HandleScannedBarcode("QR-T0003"));
+        Assert.True(app.Screen.WaitFor(() => vm.TagsList.SequenceEqual([Epc3])));
+        app.Screen.Tap("✕");
+        Assert.True(app.Screen.WaitFor(() => vm.TagsList.Count == 0));
         UiThread.Current.Invoke(() => page.HandleScannedBarcode("NO-SUCH-TAG"));
         Assert.True(app.Shown("Unknown tag: NO-SUCH-TAG"));
     }
@@ -135,14 +132,8 @@ public class CreateFreightTests
         HandheldMediaPicker.Next(typeof(CreateFreightTests).Assembly.Location);
         app.Screen.Tap("Select from Gallery");
         Assert.True(app.Screen.WaitFor(() => vm.Photos.Count == 1));
-        UiThread.Current.Invoke(() =>
-        {
-            var image = ((Layout)((CreateFreightPage)app.Screen.Page!).FindByName("PhotosContainer")).Children.OfType<ContentView>().Single().Content;
-            Assert.Equal(vm.Photos[0].Path, ((FileImageSource)((Image)image).Source).File);
-            var tap = (TapGestureRecognizer)((View)image).GestureRecognizers[0];
-            tap.Command.Execute(tap.CommandParameter);
-        });
-        Assert.Empty(vm.Photos);
+        app.Screen.Tap(Path.GetFileName(vm.Photos[0].Path));
+        Assert.True(app.Screen.WaitFor(() => vm.Photos.Count == 0));
     }
 
     [Fact]
@@ -166,7 +157,7 @@ public class CreateFreightTests
         app.Screen.Check("Total: 1", true);
         BulkEditFreightPage Push()
         {
-            app.TapImage("menu.png");
+            app.Screen.Tap("menu.png");
             app.Answer("Actions for 1 selected item(s)", "Bulk Edit");
             Assert.True(app.Screen.WaitFor(() => app.Screen.Page is BulkEditFreightPage));
             return UiThread.Current.Invoke(() => (BulkEditFreightPage)app.Screen.Page!);

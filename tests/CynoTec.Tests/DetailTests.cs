@@ -8,7 +8,7 @@ using Stubs.Device;
 
 namespace CynoTec.Tests;
 
-/// <summary>Freight detail (J20), its photos in the image viewer (J21) and its map (J22), reached from a scan row.</summary>
+/// <summary>Freight detail, its photos in the image viewer and its map, reached from a scan row.</summary>
 public class DetailTests
 {
     const string Epc1 = "E28011700000020A1B2C0001";
@@ -83,11 +83,7 @@ public class DetailTests
         Assert.True(Handheld.Until(() => (bool?)ServerPhoto(app)?["IsWebSynced"] == true));
         Assert.Equal(4, (await new HttpClient().GetByteArrayAsync($"{app.Server!.Urls.First()}/files/{guid}/crate.jpg")).Length);
 
-        UiThread.Current.Invoke(() =>
-        {
-            var tap = app.Screen.Page!.GetVisualTreeDescendants().OfType<View>().SelectMany(v => v.GestureRecognizers).OfType<TapGestureRecognizer>().Single();
-            tap.Command.Execute(tap.CommandParameter);
-        });
+        app.Screen.Tap("crate.jpg");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ImageViewerPage));
         Assert.Equal(kept, UiThread.Current.Invoke(() => ((FileImageSource)app.Screen.Page!.FindByName<Image>("MainImage").Source).File));
         app.Expect("Share file: " + Path.Combine(app.DataFolder, "handheld", "cache", "crate.jpg"), () => app.Screen.Tap("Share"));

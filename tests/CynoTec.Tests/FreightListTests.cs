@@ -2,19 +2,17 @@ using CynoTec.Models;
 using CynoTec.Services;
 using CynoTec.ViewModels;
 using CynoTec.Views;
-using Microsoft.Maui.Handheld;
+using Stubs.Device;
 
 namespace CynoTec.Tests;
 
-/// <summary>The freight list (J23), opened from the menu after sign-in with the freight server running.</summary>
+/// <summary>The freight list, opened from the menu after sign-in with the freight server running.</summary>
 public class FreightListTests
 {
     static Handheld OpenList()
     {
-        var app = new Handheld(server: true);
-        app.SignIn();
-        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.Count == 2), app.Screen.Render());
-        UiThread.Current.Invoke(() => Shell.Current.GoToAsync("///FreightListPage")).Wait();
+        var app = Handheld.OnScanPage();
+        app.Screen.Tap("Freight List");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is FreightListPage), app.Screen.Render());
         Shows(app, "1-2 of 2", "HFC-1001", "HFC-1002");
         return app;
@@ -23,17 +21,11 @@ public class FreightListTests
     static void Shows(Handheld app, params string[] texts) =>
         Assert.True(Handheld.Until(() => texts.All(app.Screen.Render().Contains), 10), app.Screen.Render());
 
-    static FreightListViewModel Vm(Handheld app) => (FreightListViewModel)UiThread.Current.Invoke(() => app.Screen.Page!.BindingContext);
-
-    static void Search(Handheld app, string text)
-    {
-        app.Screen.Type("Search vessel, notes, tag, ID", text);
-        UiThread.Current.Invoke(() => ((ISearchBarController)app.Screen.Page!.GetVisualTreeDescendants().OfType<SearchBar>().Single()).OnSearchButtonPressed());
-    }
+    static void Search(Handheld app, string text) => app.Screen.Type("Search vessel, notes, tag, ID", text);
 
     static void Filter(Handheld app, string name)
     {
-        UiThread.Current.Invoke(() => Vm(app).StatusFilters.Concat(Vm(app).DestinationFilters).Single(f => f.Name == name).IsChecked = true);
+        app.Screen.Check(name, true);
         app.Screen.Tap("Apply Filters");
     }
 
@@ -84,8 +76,23 @@ public class FreightListTests
         var item = (await db.GetFreightAsync()).Single(f => f.ShippingID == "HFC-1002");
         item.Status = "Delivered";
         await db.SaveFreightAsync(item);
-        UiThread.Current.Invoke(() => Vm(app).LoadFreightCommand.ExecuteAsync(null)).Wait();
+        app.Screen.Tap("Sync");
         Shows(app, "0-0 of 0");
-        Assert.True(UiThread.Current.Invoke(() => Vm(app).StatusFilters.Single(f => f.Name == "Received").IsChecked));
+        Assert.Equal("True", app.Screen.ValueOf("Received"));
+    }
+
+    [Fact]
+    public void Filter_scans_limits_the_scan_page_to_the_freight_listed()
+    {
+        using var app = OpenList();
+        Search(app, "sea lark");
+        Shows(app, "1-1 of 1", "HFC-1002");
+        app.Screen.Tap("Filter Scans");
+        app.Screen.Tap("Scan");
+        SimulatedDevice.PutTag("E28011700000020A1B2C0001");
+        SimulatedDevice.PutTag("E28011700000020A1B2C0002");
+        app.Trigger("HFC-1002");
+        Assert.Contains("Freight List  (X)", app.Screen.Render());
+        Assert.DoesNotContain("HFC-1001", app.Screen.Render());
     }
 }

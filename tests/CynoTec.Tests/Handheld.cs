@@ -92,10 +92,6 @@ public sealed class Handheld : IDisposable
         Assert.True(Screen.WaitFor(() => Screen.Page!.Title == mode + " Mode"));
     }
 
-    /// <summary>Taps the image button that shows this image file.</summary>
-    public void TapImage(string file) => UiThread.Current.Invoke(() =>
-        ((IButtonController)Screen.Page!.GetVisualTreeDescendants().OfType<ImageButton>().Single(b => ((FileImageSource)b.Source).File == file)).SendClicked());
-
     public bool Shows(string text) => Screen.WaitFor(() => Screen.Render().Contains(text));
 
     /// <summary>The freight item the server holds under this ShippingID, or null.</summary>

@@ -19,21 +19,23 @@ public class PickListTests
             Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetPickListsAsync().Result.Count == 1
                 && app.Service<ITenderDatabase>().GetAllTendersAsync().Result.Count == 2));
         }
-        UiThread.Current.Invoke(() => Shell.Current.GoToAsync("///PickLists")).Wait();
+        app.Screen.Tap("Pick Lists");
         app.Screen.Tap("Osprey run");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is PickListDetailPage && app.Screen.Render().Contains("HFC-1002")), app.Screen.Render());
         return app;
     }
 
-    /// <summary>The package statuses of the pick list on the server.</summary>
-    static Dictionary<string, string> OnServer()
+    /// <summary>The pick list as the server holds it.</summary>
+    static JsonNode OnServer()
     {
         var request = new HttpRequestMessage(HttpMethod.Get, $"{Environment.GetEnvironmentVariable("CYNOTEC_API_URL")}/freight/manageFreight");
         request.Headers.Add("action", "getPickLists");
         request.Headers.Add("token", "x");
-        var lists = JsonNode.Parse(new HttpClient().Send(request).Content.ReadAsStringAsync().Result)!.AsArray();
-        return lists[0]!["packages"]!.AsArray().ToDictionary(p => (string)p!["ShippingID"]!, p => (string)p!["status"]!);
+        return JsonNode.Parse(new HttpClient().Send(request).Content.ReadAsStringAsync().Result)!.AsArray()[0]!;
     }
+
+    static string? Status(string shippingId) =>
+        (string?)OnServer()["packages"]!.AsArray().Single(p => (string?)p!["ShippingID"] == shippingId)!["status"];
 
     [Fact]
     public void A_pick_list_opens_from_the_list_with_its_tender_and_a_working_search()
@@ -52,26 +54,31 @@ public class PickListTests
     {
         using var app = OpenOspreyRun();
         app.Screen.Tap("Pick");
-        Assert.True(Handheld.Until(() => OnServer()["HFC-1001"] == "picked"));
+        Assert.True(Handheld.Until(() => Status("HFC-1001") == "picked"));
         Assert.True(app.Service<IDatabaseService>().GetPickListsAsync().Result.Single().WebSynced);
     }
 
     [Fact]
-    public void Filter_scans_sets_the_scan_page_filter()
+    public void A_canceled_package_and_saved_details_reach_the_server()
+    {
+        using var app = OpenOspreyRun();
+        app.Screen.Tap("Cancel");
+        Assert.True(Handheld.Until(() => Status("HFC-1001") == "canceled"));
+        app.Screen.Type("Notes", "Crane on the quay");
+        app.Screen.Tap("Save Changes");
+        Assert.True(Handheld.Until(() => (string?)OnServer()["notes"] == "Crane on the quay"));
+    }
+
+    [Fact]
+    public void Filter_scans_sets_the_scan_page_filter_which_holds_when_the_list_opens_again()
     {
         using var app = OpenOspreyRun();
         app.Screen.Tap("Filter Scans");
         var scan = app.Service<ScanViewModel>();
         Assert.True(app.Screen.WaitFor(() => scan.IsFilterEnabled && scan.FilteredPickListName == "Osprey run"));
         Assert.True(app.Service<IRFIDScannerService>().IsFilterEnabled);
-    }
-
-    [Fact]
-    public void Opening_a_pick_list_again_keeps_the_scan_filter()
-    {
-        using var app = OpenOspreyRun();
-        app.Screen.Tap("Filter Scans");
+        app.Screen.Back();
         OpenOspreyRun(app);
-        Assert.True(app.Service<ScanViewModel>().IsFilterEnabled);
+        Assert.True(scan.IsFilterEnabled);
     }
 }

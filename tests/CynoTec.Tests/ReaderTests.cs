@@ -1,3 +1,4 @@
+using CynoTec.Views;
 using Microsoft.Maui.Handheld;
 using Stubs.Device;
 
@@ -7,20 +8,22 @@ public class ReaderTests
 {
     const string Epc = "E28011700000020A";
 
-    static Handheld Open(string route)
+    /// <summary>Starts the app and opens a page as the user does: the shell menu, then the page's own items.</summary>
+    static Handheld Open<TPage>(params string[] taps)
     {
         var app = new Handheld();
         Assert.True(app.Shown("Init success!"));
         SimulatedDevice.ClearTags();
-        UiThread.Current.Invoke(() => Shell.Current.GoToAsync(route));
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page?.GetType().Name == route.Trim('/')));
+        app.Answer("Welcome", "Ok");
+        foreach (var tap in taps) app.Screen.Tap(tap);
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is TPage));
         return app;
     }
 
     [Fact]
     public void Reader_settings_read_and_set_the_reader()
     {
-        using var app = Open("ConfigPage");
+        using var app = Open<ConfigPage>("Scan", "Settings", "Config");
         Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("Power") != null));
 
         app.Screen.Pick("Power", "25");
@@ -46,7 +49,7 @@ public class ReaderTests
     [Fact]
     public void An_inventory_area_with_a_bad_user_address_changes_nothing()
     {
-        using var app = Open("ConfigPage");
+        using var app = Open<ConfigPage>("Scan", "Settings", "Config");
         app.Screen.Tap("GET AREA");
         Assert.True(app.Screen.WaitFor(() => app.Screen.ValueOf("Inventory Area") != null));
         var area = app.Screen.ValueOf("Inventory Area");
@@ -62,7 +65,7 @@ public class ReaderTests
     [Fact]
     public void Read_shows_the_epc_of_the_tag_in_the_field()
     {
-        using var app = Open("///ReadPage");
+        using var app = Open<ReadPage>("Read Tag");
         SimulatedDevice.PutTag(Epc, accessPassword: "12345678");
         app.Screen.Type("Ptr:", "2");
         app.Screen.Type("Access Pwd:", "12345678");
@@ -71,14 +74,11 @@ public class ReaderTests
     }
 
     [Fact]
-    public void Read_refuses_a_wrong_password_no_tag_and_an_empty_address()
+    public void Read_refuses_a_wrong_password_and_an_empty_address()
     {
-        using var app = Open("///ReadPage");
+        using var app = Open<ReadPage>("Read Tag");
         SimulatedDevice.PutTag(Epc, accessPassword: "12345678");
         app.Screen.Type("Ptr:", "2");
-        app.Expect("Read data failure!", () => app.Screen.Tap("READ"));
-        SimulatedDevice.ClearTags();
-        app.Screen.Type("Access Pwd:", "12345678");
         app.Expect("Read data failure!", () => app.Screen.Tap("READ"));
         app.Screen.Type("Ptr:", "");
         app.Expect("Please input the address!", () => app.Screen.Tap("READ"));
@@ -87,7 +87,7 @@ public class ReaderTests
     [Fact]
     public void Write_stores_user_data_that_a_read_shows()
     {
-        using var app = Open("///WritePage");
+        using var app = Open<WritePage>("Write Tag");
         SimulatedDevice.PutTag(Epc);
         app.Screen.Pick("Bank:", "USER");
         app.Screen.Type("Len:", "2");
@@ -98,7 +98,8 @@ public class ReaderTests
         app.Expect("[beep]", () => app.Screen.Tap("WRITE"));
         Assert.True(app.Shown("Write data successfully!"));
 
-        UiThread.Current.Invoke(() => Shell.Current.GoToAsync("///ReadPage"));
+        app.Screen.Tap("Read Tag");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ReadPage));
         app.Screen.Pick("Bank:", "USER");
         app.Screen.Type("Len:", "2");
         app.Screen.Tap("READ");

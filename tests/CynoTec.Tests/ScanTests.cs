@@ -67,7 +67,7 @@ public class ScanTests
         SimulatedDevice.PutTag(Epc + "3");
         app.Trigger("(None)");
         app.Screen.Check("Total: 1", true);
-        app.TapImage("add.png");
+        app.Screen.Tap("add.png");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is CreateFreightPage));
         var photo = Path.Combine(app.DataFolder, "nets.jpg");
         File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF, 0xD9]);
@@ -92,12 +92,12 @@ public class ScanTests
         app.Trigger("Total: 2");
         app.Screen.Check("Total: 2", true);
 
-        app.TapImage("menu.png");
+        app.Screen.Tap("menu.png");
         app.Answer("Actions for 2 selected item(s)", "Transfer Freight");
         app.Expect("Transferred 2 item(s) to Tender Osprey", () => app.Screen.Tap("Tender Osprey"));
         Assert.Equal("b0000000-0000-4000-8000-000000000001", (string?)app.OnServer("HFC-1002")!["tender_id"]);
 
-        app.TapImage("menu.png");
+        app.Screen.Tap("menu.png");
         app.Answer("Actions for 2 selected item(s)", "Bulk Edit");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Page is BulkEditFreightPage));
         UiThread.Current.Invoke(() =>
@@ -115,7 +115,7 @@ public class ScanTests
     }
 
     [Fact]
-    public void Update_Destination_sets_the_selected_rows_and_refuses_an_empty_one()
+    public void Update_Destination_and_Update_Type_set_the_selected_rows_and_an_empty_destination_is_refused()
     {
         using var app = Handheld.OnScanPage();
         SimulatedDevice.PutTag(Epc + "1");
@@ -128,7 +128,11 @@ public class ScanTests
         app.Answer("Error", "OK");
         app.Screen.Type("Enter destination", "ANC");
         app.Expect("Updated destination for 2 item(s)", () => app.Screen.Tap("Update"));
-        Assert.Equal(["ANC", "ANC"], new[] { "HFC-1001", "HFC-1002" }.Select(id => (string?)app.OnServer(id)!["destination"]));
+        app.Screen.Tap("menu.png");
+        app.Answer("Actions for 2 selected item(s)", "Update Type");
+        app.Expect("Updated type for 2 item(s)", () => app.Screen.Tap("Tote"));
+        foreach (var id in new[] { "HFC-1001", "HFC-1002" })
+            Assert.Equal(("ANC", "Tote"), ((string?)app.OnServer(id)!["destination"], (string?)app.OnServer(id)!["PackageType"]));
     }
 
     [Fact]
@@ -141,7 +145,7 @@ public class ScanTests
         SimulatedDevice.HoldBarcode("HFC-2002");
         app.Trigger("HFC-2002");
         app.Screen.Check("Total: 1", true);
-        app.TapImage("menu.png");
+        app.Screen.Tap("menu.png");
         app.Answer("Actions for 1 selected item(s)", "Update Status");
         app.Expect("Updated status for 1 item(s)", () => app.Screen.Tap("Delivered"));
         Assert.Equal("Delivered", (await db.GetFreightByShippingIdAsync("HFC-2002")).Status);

@@ -38,33 +38,18 @@ public class ServerTests
     }
 
     [Fact]
-    public async Task The_next_sync_sends_local_edits_and_new_items()
-    {
-        using var app = SignedIn();
-        var db = app.Service<IDatabaseService>();
-        var item = (await db.GetFreightAsync()).Single(f => f.GUID == Guid1);
-        item.VesselName = "Edited here";
-        item.WebSynced = false;
-        await db.SaveFreightAsync(item);
-        await db.SaveFreightAsync(new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-2001", WebSynced = false });
-
-        await app.Service<IFreightSyncService>().SyncIfConnected();
-
-        Assert.Equal("Edited here", (string?)app.OnServer("HFC-1001")!["vesselName"]);
-        Assert.NotNull(app.OnServer("HFC-2001"));
-        Assert.All(await db.GetFreightAsync(), f => Assert.True(f.WebSynced));
-    }
-
-    [Fact]
-    public void A_restart_with_the_stored_session_sends_what_was_saved_offline()
+    public void A_restart_with_the_stored_session_sends_the_edits_and_items_saved_offline()
     {
         using var app = Handheld.OnScanPage();
         var db = app.Service<IDatabaseService>();
         var item = db.GetFreightAsync().Result.Single(f => f.GUID == Guid1);
         (item.VesselName, item.WebSynced) = ("Edited offline", false);
         db.SaveFreightAsync(item).Wait();
+        db.SaveFreightAsync(new FreightItem { GUID = Guid.NewGuid().ToString(), ShippingID = "HFC-2001", WebSynced = false }).Wait();
         app.Restart();
-        Assert.True(Handheld.Until(() => (string?)app.OnServer("HFC-1001")!["vesselName"] == "Edited offline"));
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is CynoTec.Views.ScanPage));
+        Assert.True(Handheld.Until(() => (string?)app.OnServer("HFC-1001")!["vesselName"] == "Edited offline" && app.OnServer("HFC-2001") != null));
+        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.All(f => f.WebSynced)));
     }
 
     /// <summary>Signed in on a second handheld too, which now holds the server's freight; back on the first.</summary>
@@ -95,7 +80,7 @@ public class ServerTests
     }
 
     [Fact]
-    public void A_photo_added_on_one_handheld_shows_on_the_other_and_stays_on_the_server()
+    public void A_photo_added_on_one_handheld_reaches_the_others_and_stays_on_the_server()
     {
         using var app = TwoHandhelds();
         app.OpenFreight("HFC-1001");
@@ -110,6 +95,11 @@ public class ServerTests
         app.OpenFreight("HFC-1001");
         Assert.True(app.Shows("(crate.jpg)"));
         Assert.Single(app.OnServer("HFC-1001")!["Attachments"]!.AsArray());
+
+        // A new handheld gets the photo with the freight at its first sync.
+        app.Restart("third");
+        app.SignIn();
+        Assert.True(Handheld.Until(() => File.Exists(Path.Combine(app.DataFolder, "third", "Attachments", Guid1, "crate.jpg"))));
     }
 
     [Fact]
@@ -138,36 +128,6 @@ public class ServerTests
         {
             Environment.SetEnvironmentVariable("CYNOTEC_SYNC_RETRY_SECONDS", null);
         }
-    }
-
-    [Fact]
-    public async Task Photos_go_up_to_the_server_and_come_down_to_a_new_device()
-    {
-        using var app = SignedIn();
-        var freight = (FreightService)app.Service<IFreightService>();
-        var item = await freight.GetFreightByGUIDAsync(Guid1);
-        var photo = Path.Combine(app.DataFolder, "crate.jpg");
-        await File.WriteAllBytesAsync(photo, [0xFF, 0xD8, 1, 2, 3]);
-        var other = Path.Combine(app.DataFolder, "label.png");
-        await File.WriteAllBytesAsync(other, [0x89, 0x50, 4, 5]);
-
-        var attachment = await freight.UploadFileAsync(photo, Guid1);
-        Assert.NotNull(attachment);
-        item.Attachments.Add(attachment);
-        item.Attachments.Add(new FreightAttachment { GUID = Guid1, FileName = "label.png" });
-        Assert.True(await freight.UploadAttachmentAsync(item, other, Guid1));
-        Assert.True(item.Attachments.Single(a => a.FileName == "label.png").IsWebSynced);
-        Assert.False(item.Attachments.Single(a => a.FileName == "crate.jpg").IsWebSynced);
-        Assert.True(await freight.UpdateFreightAsync(item));
-        var server = app.Server!.Urls.First();
-        Assert.Equal([0xFF, 0xD8, 1, 2, 3], await new HttpClient().GetByteArrayAsync($"{server}/files/{Guid1}/crate.jpg"));
-
-        // A second device, on the same server, gets the photo with the freight item.
-        app.Restart("second");
-        app.SignIn();
-        var file = Path.Combine(app.DataFolder, "second", "Attachments", Guid1, "label.png");
-        Assert.True(Handheld.Until(() => File.Exists(file)));
-        Assert.Equal([0x89, 0x50, 4, 5], await File.ReadAllBytesAsync(file));
     }
 
     [Fact]

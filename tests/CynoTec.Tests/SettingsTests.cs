@@ -50,14 +50,6 @@ public class SettingsTests
     }
 
     [Fact]
-    public void Config_opens_the_reader_settings()
-    {
-        using var app = OpenSettings();
-        app.Screen.Tap("Config");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ConfigPage && app.Screen.ValueOf("Power") != null));
-    }
-
-    [Fact]
     public async Task Sign_out_deletes_the_local_data_and_the_session()
     {
         using var app = OpenSettings();

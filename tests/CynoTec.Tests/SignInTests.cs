@@ -29,16 +29,6 @@ public class SignInTests
     }
 
     [Fact]
-    public void With_a_valid_stored_session_the_app_starts_on_the_scan_page()
-    {
-        using var app = new Handheld();
-        app.SignIn();
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage));
-        app.Restart();
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Page is ScanPage), app.Screen.Render());
-    }
-
-    [Fact]
     public void Sign_in_refusals_show_their_messages()
     {
         using var app = new Handheld();

@@ -8,7 +8,7 @@ namespace CynoTec.Ext
     {
         /// <summary>
         /// Lets the user choose a fleet member in SelectFleetMemberPopUp and loads the full member;
-        /// a cancelled popup throws, as the first-commit pickers expect.
+        /// a cancelled popup throws, and the callers catch it as no choice made.
         /// </summary>
         public static async Task<FleetMember> PickFleetMemberAsync(this IDatabaseService databaseService)
         {

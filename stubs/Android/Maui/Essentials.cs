@@ -1,5 +1,5 @@
 // Stand-in for MAUI Essentials' Android implementations (device info, files, secure storage,
-// preferences, network, app info, browser, share, camera and gallery, location, permissions) on the handheld.
+// network, app info, browser, share, camera and gallery, location, permissions) on the handheld.
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
@@ -18,7 +18,6 @@ namespace Microsoft.Maui.Handheld;
 /// </summary>
 public static class Essentials
 {
-    public static HandheldConnectivity Connectivity { get; } = new();
     public static HandheldBrowser Browser { get; } = new();
     public static HandheldGeolocation Geolocation { get; } = new();
 
@@ -30,8 +29,7 @@ public static class Essentials
         Set(typeof(DeviceInfo), "SetCurrent", new HandheldDeviceInfo());
         Set(typeof(FileSystem), "SetCurrent", files);
         Set(typeof(SecureStorage), "SetDefault", new HandheldSecureStorage(Path.Combine(dataFolder, "securestorage.json")));
-        Set(typeof(Preferences), "SetDefault", new HandheldPreferences(Path.Combine(dataFolder, "preferences.json")));
-        Set(typeof(Microsoft.Maui.Networking.Connectivity), "SetCurrent", Connectivity);
+        Set(typeof(Connectivity), "SetCurrent", new HandheldConnectivity());
         Set(typeof(AppInfo), "SetCurrent", new HandheldAppInfo(appAssembly));
         Set(typeof(Microsoft.Maui.ApplicationModel.Browser), "SetDefault", Browser);
         Set(typeof(Share), "SetDefault", new HandheldShare());
@@ -99,28 +97,12 @@ public sealed class HandheldSecureStorage(string path) : FileStore(path), ISecur
     public void RemoveAll() => Change(v => v.Clear());
 }
 
-public sealed class HandheldPreferences(string path) : FileStore(path), IPreferences
-{
-    private static string Key(string key, string? sharedName) => $"{sharedName}/{key}";
-    public bool ContainsKey(string key, string? sharedName = null) => Get(Key(key, sharedName)) != null;
-    public void Remove(string key, string? sharedName = null) => Change(v => v.Remove(Key(key, sharedName)));
-    public void Clear(string? sharedName = null) => Change(v => { foreach (var k in v.Keys.Where(k => k.StartsWith($"{sharedName}/")).ToList()) v.Remove(k); });
-    public void Set<T>(string key, T value, string? sharedName = null) => Change(v => v[Key(key, sharedName)] = JsonSerializer.Serialize(value));
-    public T Get<T>(string key, T defaultValue, string? sharedName = null) =>
-        Get(Key(key, sharedName)) is string json ? JsonSerializer.Deserialize<T>(json)! : defaultValue;
-}
-
-/// <summary>Network access of the handheld; Internet unless a test or the console takes it away.</summary>
+/// <summary>Network access of the handheld: always Internet, over WiFi; it never changes.</summary>
 public sealed class HandheldConnectivity : IConnectivity
 {
-    private NetworkAccess _access = NetworkAccess.Internet;
-    public NetworkAccess NetworkAccess
-    {
-        get => _access;
-        set { _access = value; ConnectivityChanged?.Invoke(this, new ConnectivityChangedEventArgs(value, ConnectionProfiles)); }
-    }
+    public NetworkAccess NetworkAccess => NetworkAccess.Internet;
     public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
-    public event EventHandler<ConnectivityChangedEventArgs>? ConnectivityChanged;
+    public event EventHandler<ConnectivityChangedEventArgs>? ConnectivityChanged { add { } remove { } }
 }
 
 public sealed class HandheldAppInfo(Assembly app) : IAppInfo
