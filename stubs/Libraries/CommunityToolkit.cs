@@ -15,7 +15,7 @@ namespace CommunityToolkit.Maui
 
 namespace CommunityToolkit.Maui.Core
 {
-    public enum ToastDuration { Short, Long }
+    public enum ToastDuration { Short }
 
     public interface IToast
     {

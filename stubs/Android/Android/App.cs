@@ -59,7 +59,7 @@ namespace Android.OS
 
 namespace Android.Views
 {
-    public enum Keycode { Unknown = 0, Back = 4 }
+    public enum Keycode { }
 
     public enum KeyEventActions { Down = 0, Up = 1 }
 
@@ -85,7 +85,7 @@ namespace Android.Content.PM
     [Flags]
     public enum ConfigChanges { Orientation = 0x80, ScreenLayout = 0x100, UiMode = 0x200, ScreenSize = 0x400, SmallestScreenSize = 0x800, Density = 0x1000 }
 
-    public enum Permission { Denied = -1, Granted = 0 }
+    public enum Permission { Granted = 0 }
 }
 
 namespace Android

@@ -19,7 +19,7 @@ public sealed class RegisterAttribute(string name, string signature, string conn
 [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
 public sealed class GeneratedEnumAttribute : Attribute { }
 
-public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
 public interface IJavaObject : IDisposable
 {

@@ -7,9 +7,9 @@ namespace Java.Interop;
 public interface IJavaPeerable : IDisposable { }
 
 [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
-public sealed class JavaTypeParametersAttribute(string[] typeParameters) : Attribute
+public sealed class JavaTypeParametersAttribute : Attribute
 {
-    public string[] TypeParameters { get; } = typeParameters;
+    public JavaTypeParametersAttribute(string[] typeParameters) { }
 }
 
 public readonly struct JniObjectReference(IntPtr handle)

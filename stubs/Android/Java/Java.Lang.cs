@@ -56,8 +56,6 @@ namespace Java.Lang
     [Register("java/lang/Integer", DoNotGenerateAcw = true)]
     public sealed class Integer : Object
     {
-        public Integer(int value) : base(JavaVM.NewHandle(value), JniHandleOwnership.TransferLocalRef) { }
-        Integer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
 
@@ -66,7 +64,6 @@ namespace Java.Util
     [Register("java/util/UUID", DoNotGenerateAcw = true)]
     public sealed class UUID : Java.Lang.Object
     {
-        UUID(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
 
@@ -75,7 +72,6 @@ namespace Java.IO
     [Register("java/io/FileDescriptor", DoNotGenerateAcw = true)]
     public sealed class FileDescriptor : Java.Lang.Object
     {
-        FileDescriptor(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
 

@@ -25,7 +25,6 @@ public class JavaBean : JavaObject
 {
     readonly ConcurrentDictionary<string, object?> values = new();
     public JavaBean(string jniName) : base(jniName) { }
-    protected JavaBean() { }
 
     /// <summary>A property by the name after get/set/is, as "BarcodeData" for getBarcodeData.</summary>
     public object? this[string property]

@@ -143,7 +143,6 @@ public sealed partial class Screen
         private readonly TaskCompletionSource<string> _closed = new();
         public string? Title => title;
         public string? Message => message;
-        public IReadOnlyList<string> Buttons => buttons;
         public bool IsPrompt => isPrompt;
         public string? Text { get; set; } = text;
         internal Task<string> Closed => _closed.Task;
