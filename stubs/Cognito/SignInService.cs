@@ -128,10 +128,11 @@ static class SignInService
         lock (Gate)
         {
             var u = Find(cu.Username) ?? throw new UserNotFoundException("Username/client id combination not found.");
-            if (code == null || Codes.GetValueOrDefault(("password reset", u.Username)) != code)
+            var sent = ("password reset", u.Username);
+            if (code == null || Codes.GetValueOrDefault(sent) != code)
                 throw new CodeMismatchException("Invalid verification code provided, please try again.");
             CheckPolicy(newPassword);
-            Codes.Remove(("password reset", u.Username));
+            Codes.Remove(sent);
             u.Password = newPassword!;
             u.Failures = 0;
         }

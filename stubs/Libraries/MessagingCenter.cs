@@ -7,7 +7,7 @@ namespace Microsoft.Maui.Controls;
 /// </summary>
 public static class MessagingCenter
 {
-    private record Subscription(WeakReference Subscriber, Type SenderType, Type? ArgsType, string Message, Delegate Callback, Application? App);
+    private record Subscription(WeakReference Subscriber, Type SenderType, Type ArgsType, string Message, Delegate Callback, Application? App);
 
     private static readonly List<Subscription> Subscriptions = new();
 
@@ -16,12 +16,12 @@ public static class MessagingCenter
     public static void Subscribe<TSender, TArgs>(object subscriber, string message, Action<TSender, TArgs> callback, TSender? source = null) where TSender : class =>
         Add(subscriber, typeof(TSender), typeof(TArgs), message, callback);
 
-    private static void Add(object subscriber, Type sender, Type? args, string message, Delegate callback)
+    private static void Add(object subscriber, Type sender, Type args, string message, Delegate callback)
     {
         lock (Subscriptions) Subscriptions.Add(new(new WeakReference(subscriber), sender, args, message, callback, Application.Current));
     }
 
-    private static void Deliver(object sender, string message, Type? args, object? value)
+    private static void Deliver(object sender, string message, Type args, object? value)
     {
         List<Subscription> targets;
         lock (Subscriptions)
@@ -30,6 +30,6 @@ public static class MessagingCenter
             targets = Subscriptions.Where(s => s.Message == message && s.ArgsType == args && s.SenderType.IsInstanceOfType(sender)).ToList();
         }
         foreach (var s in targets)
-            s.Callback.DynamicInvoke(args == null ? [sender] : [sender, value]);
+            s.Callback.DynamicInvoke(sender, value);
     }
 }

@@ -84,6 +84,14 @@ public sealed class Handheld : IDisposable
         Assert.True(Screen.WaitFor(() => (Screen.Page?.BindingContext as ViewModels.FreightDetailViewModel)?.FreightItem?.ShippingID == shippingId), Screen.Render());
     }
 
+    /// <summary>Puts the tags in the reader's field, reads them with the trigger and ticks every row.</summary>
+    public void ReadAndSelectAll(params string[] epcs)
+    {
+        foreach (var epc in epcs) SimulatedDevice.PutTag(epc);
+        Trigger($"Total: {epcs.Length}");
+        Screen.Check($"Total: {epcs.Length}", true);
+    }
+
     /// <summary>Switches the scan page to a mode through its Mode dialog.</summary>
     public void Mode(string mode)
     {

@@ -87,10 +87,7 @@ public class ScanTests
     public void Selected_freight_is_transferred_bulk_edited_and_untagged()
     {
         using var app = Handheld.OnScanPage();
-        SimulatedDevice.PutTag(Epc + "1");
-        SimulatedDevice.PutTag(Epc + "2");
-        app.Trigger("Total: 2");
-        app.Screen.Check("Total: 2", true);
+        app.ReadAndSelectAll(Epc + "1", Epc + "2");
 
         app.Screen.Tap("menu.png");
         app.Answer("Actions for 2 selected item(s)", "Transfer Freight");
@@ -118,10 +115,7 @@ public class ScanTests
     public void Update_Destination_and_Update_Type_set_the_selected_rows_and_an_empty_destination_is_refused()
     {
         using var app = Handheld.OnScanPage();
-        SimulatedDevice.PutTag(Epc + "1");
-        SimulatedDevice.PutTag(Epc + "2");
-        app.Trigger("Total: 2");
-        app.Screen.Check("Total: 2", true);
+        app.ReadAndSelectAll(Epc + "1", Epc + "2");
         app.Screen.Tap("menu.png");
         app.Answer("Actions for 2 selected item(s)", "Update Destination");
         app.Screen.Tap("Update");

@@ -4,7 +4,6 @@ using System.Text.Json.Nodes;
 using CynoTec.Models;
 using CynoTec.Services;
 using Microsoft.Maui.Handheld;
-using Stubs.Device;
 
 namespace CynoTec.Tests;
 
@@ -68,10 +67,7 @@ public class ServerTests
     public void A_status_set_from_the_action_menu_reaches_the_other_handheld()
     {
         using var app = TwoHandhelds();
-        SimulatedDevice.PutTag("E28011700000020A1B2C0001");
-        SimulatedDevice.PutTag("E28011700000020A1B2C0002");
-        app.Trigger("Total: 2");
-        app.Screen.Check("Total: 2", true);
+        app.ReadAndSelectAll("E28011700000020A1B2C0001", "E28011700000020A1B2C0002");
         app.Screen.Tap("menu.png");
         app.Answer("Actions for 2 selected item(s)", "Update Status");
         app.Expect("Updated status for 2 item(s)", () => app.Screen.Tap("Delivered"));
