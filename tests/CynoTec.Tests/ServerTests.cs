@@ -92,6 +92,19 @@ public class ServerTests
         Assert.True(app.Shows("(crate.jpg)"));
         Assert.Single(app.OnServer("HFC-1001")!["Attachments"]!.AsArray());
 
+        // An edit made here after the photo stays when the first handheld, holding the older copy, syncs.
+        app.Screen.Tap("Edit");
+        app.Screen.Type("Public Notes:", "Checked on arrival");
+        app.Expect("Saved HFC-1001", () => app.Screen.Tap("Save"));
+        var edited = (long)app.OnServer("HFC-1001")!["updatedTime"]!;
+        Assert.True(Handheld.Until(() => DateTimeOffset.UtcNow.ToUnixTimeSeconds() > edited));
+        app.Restart();
+        // Its sync sends the item with its photo back once, which the server stamps anew.
+        Assert.True(Handheld.Until(() => (long)app.OnServer("HFC-1001")!["updatedTime"]! > edited));
+        Assert.Equal("Checked on arrival", (string?)app.OnServer("HFC-1001")!["notes"]);
+        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightByShippingIdAsync("HFC-1001").Result is { WebSynced: true, Notes: "Checked on arrival" } f
+            && f.Attachments.Single().FileName == "crate.jpg"));
+
         // A new handheld gets the photo with the freight at its first sync.
         app.Restart("third");
         app.SignIn();

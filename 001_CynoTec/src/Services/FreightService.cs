@@ -342,6 +342,14 @@ public async Task<bool> SyncWithServerAsync()
                             server.LastUpdatedDate = timeSpan.UtcDateTime;
                             
                             await _databaseService.SaveFreightAsync(server);
+                            // The server copy keeps the photos listed here and stands in for the older
+                            // local one below, so an update sent there carries the server's fields.
+                            if (localDict.TryGetValue(server.GUID, out var older))
+                            {
+                                var newer = await _databaseService.GetFreightByShippingGUIDAsync(server.GUID);
+                                newer.Attachments = older.Attachments;
+                                await _databaseService.SaveFreightAsync(localDict[server.GUID] = newer);
+                            }
                         }
                         catch (Exception )
                         {
@@ -424,8 +432,8 @@ public async Task<bool> SyncWithServerAsync()
                 {
                     if (!localAttachments.ContainsKey(serverAttachment.FileName))
                     {
-                        // Downloads for an existing item go into localFreight, so the saved update
-                        // below carries the local item.
+                        // Downloads for an existing item go into localFreight, the newer of the two
+                        // copies, so the saved update below lists the file.
                         await DownloadAttachmentAsync(localFreight, serverAttachment);
                         changed = true;
                     }
@@ -434,8 +442,8 @@ public async Task<bool> SyncWithServerAsync()
                 {
                 }
             }
-            // The local item is pushed back only when a flag changed or a file arrived, which
-            // avoids an update request on every sync.
+            // The local item is pushed back when a photo was uploaded or arrived, or is listed on
+            // both sides, so an item with photos is sent again at every sync.
             if (changed)
             {
                 await UpdateFreightAsync(localFreight);
