@@ -78,6 +78,7 @@ public sealed class Handheld : IDisposable
     /// <summary>From the scan page: reads the freight's barcode, taps its row and waits for its details.</summary>
     public void OpenFreight(string shippingId)
     {
+        Assert.True(Screen.WaitFor(() => Screen.Page is ScanPage));
         SimulatedDevice.HoldBarcode(shippingId);
         Trigger(shippingId);
         Screen.Tap(shippingId);
