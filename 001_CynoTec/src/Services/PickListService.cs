@@ -12,19 +12,12 @@ public interface IPickListService
 /// </summary>
 public class PickListService : IPickListService
 {
-    private readonly IDatabaseService _databaseService;
     private readonly IPickListSyncService _syncService;
 
-    public PickListService(IDatabaseService databaseService, IPickListSyncService syncService)
+    public PickListService(IPickListSyncService syncService)
     {
-        _databaseService = databaseService;
         _syncService = syncService;
     }
 
-    public async Task SavePickListAsync(PickList pickList)
-    {
-        pickList.WebSynced = false;
-        await _databaseService.SavePickListAsync(pickList);
-        await _syncService.SyncIfConnected();
-    }
+    public Task SavePickListAsync(PickList pickList) => _syncService.SyncIfConnected(pickList);
 }

@@ -11,7 +11,7 @@ public interface IFreightSyncService
 
 public interface IPickListSyncService
 {
-    Task SyncIfConnected();
+    Task SyncIfConnected(PickList edited = null);
 }
 
 /// <summary>
@@ -72,11 +72,23 @@ public class PickListSyncService : IPickListSyncService
         _baseApiUrl = baseApiUrl;
     }
 
-    public async Task SyncIfConnected()
+    private readonly SemaphoreSlim _syncing = new(1, 1);
+
+    /// <summary>
+    /// Stores <paramref name="edited"/>, if given, as unsynced first. One sync runs at a time, with the
+    /// edit stored inside it, so a sync still sending an older copy cannot mark a newer edit as sent.
+    /// </summary>
+    public async Task SyncIfConnected(PickList edited = null)
     {
-        if (Connectivity.Current.NetworkAccess != NetworkAccess.Internet) return;
+        await _syncing.WaitAsync();
         try
         {
+            if (edited != null)
+            {
+                edited.WebSynced = false;
+                await _databaseService.SavePickListAsync(edited);
+            }
+            if (Connectivity.Current.NetworkAccess != NetworkAccess.Internet) return;
             var token = await _authService.ValidateToken();
             if (token == null) return;
 
@@ -104,6 +116,10 @@ public class PickListSyncService : IPickListSyncService
         catch (Exception ex)
         {
             Console.WriteLine("Pick list sync error: " + ex.Message);
+        }
+        finally
+        {
+            _syncing.Release();
         }
     }
 
