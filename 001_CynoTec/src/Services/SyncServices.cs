@@ -63,6 +63,7 @@ public class PickListSyncService : IPickListSyncService
     private readonly HttpClient _httpClient;
     private readonly string _baseApiUrl;
     private readonly JsonSerializerOptions _jsonOptions = new() { PropertyNameCaseInsensitive = true };
+    private readonly SemaphoreSlim _syncing = new(1, 1);
 
     public PickListSyncService(IDatabaseService databaseService, IAuthenticationService authService, HttpClient httpClient, string baseApiUrl)
     {
@@ -71,8 +72,6 @@ public class PickListSyncService : IPickListSyncService
         _httpClient = httpClient;
         _baseApiUrl = baseApiUrl;
     }
-
-    private readonly SemaphoreSlim _syncing = new(1, 1);
 
     /// <summary>
     /// Stores <paramref name="edited"/>, if given, as unsynced first. One sync runs at a time, with the
