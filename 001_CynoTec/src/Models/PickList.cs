@@ -16,14 +16,14 @@ public partial class PickList : ObservableObject
 
     [SQLite.PrimaryKey, SQLite.AutoIncrement]
     public int LocalId { get; set; }
-    [JsonPropertyName("ProcessorGUID")] [ObservableProperty] private string processorGUID = string.Empty;
-    [JsonPropertyName("pickListId")] [ObservableProperty] private string pickListId = string.Empty;
-    [JsonPropertyName("name")] [ObservableProperty] private string name = string.Empty;
-    [JsonPropertyName("notes")] [ObservableProperty] private string notes = string.Empty;
-    [JsonPropertyName("destination")] [ObservableProperty] private string destination = string.Empty;
-    [JsonPropertyName("createdBy")] [ObservableProperty] private string createdBy = string.Empty;
+    [property: JsonPropertyName("ProcessorGUID")] [ObservableProperty] private string processorGUID = string.Empty;
+    [property: JsonPropertyName("pickListId")] [ObservableProperty] private string pickListId = string.Empty;
+    [property: JsonPropertyName("name")] [ObservableProperty] private string name = string.Empty;
+    [property: JsonPropertyName("notes")] [ObservableProperty] private string notes = string.Empty;
+    [property: JsonPropertyName("destination")] [ObservableProperty] private string destination = string.Empty;
+    [property: JsonPropertyName("createdBy")] [ObservableProperty] private string createdBy = string.Empty;
     [JsonPropertyName("createdDateTime")] public DateTime CreatedDate { get; set; } = DateTime.Now;
-    [JsonPropertyName("status")] [ObservableProperty] private string status = "active";
+    [property: JsonPropertyName("status")] [ObservableProperty] private string status = "active";
     [JsonPropertyName("lastModified")] public DateTime? LastModified { get; set; }
     [JsonPropertyName("tender_id")] public string Tender_id { get; set; } = string.Empty;
     [SQLite.Ignore] public TenderItem? Tender { get; set; }
