@@ -482,7 +482,7 @@ public class SelectFleetMemberPopUp : Popup, IDisposable
         var terms = searchText.ToLower().Split(new[] { ' ', '-', ',', '.', ':', ';' }, StringSplitOptions.RemoveEmptyEntries);
         
         if (terms.Length == 0)
-            return _fleetMembers;
+            return new List<SmallFleetMember>(_fleetMembers);
 
         HashSet<SmallFleetMember> resultSet = null;
         

@@ -80,6 +80,14 @@ public class CreateFreightTests
         var results = Results<CreateFreightPage>("CreateFreightCompleted");
         UiThread.Current.Invoke(() => vm.AddTag(Epc3));
         app.Screen.Type($"Note for {Epc3}", "fragile");
+        Assert.True(app.Screen.WaitFor(() => CynoTec.App.SmallFleetMembersList != null));
+        app.Screen.Tap("Vessel Name");
+        // A search of separators alone lists the whole fleet; closing the pop-up then must leave the fleet whole.
+        app.Screen.Type("Search members...", "zz");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(0 items)")));
+        app.Screen.Type("Search members...", "-");
+        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(3 items)")));
+        app.Screen.Tap("Cancel");
         app.Screen.Tap("Vessel Name");
         app.Screen.Tap("Sea Lark (Ben Ortiz)");
         Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(Sea Lark (Ben Ortiz))")));
