@@ -346,7 +346,7 @@ namespace CynoTec.ViewModels
         public void GetFre()
         {
             int mode = UHFHelper.uhfAPI.FrequencyMode;
-            if (mode != -1)
+            if (mode != -1 && getModeIndex(mode) != -1)
             {
                 int index = getModeIndex(mode);
                 int count = FrequencyItems.Count;
