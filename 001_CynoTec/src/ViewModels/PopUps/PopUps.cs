@@ -75,7 +75,7 @@ namespace CynoTec.ViewModels.PopUps
         private Entry _searchEntry;
         private readonly ITenderDatabase _tenderDatabase;
         public ObservableCollection<TenderItem> AvailableTenders { get; } = new();
-        private List<TenderItem> _tenders;
+        private List<TenderItem> _tenders = new();
 
         private async void ShowToast(
             string text
