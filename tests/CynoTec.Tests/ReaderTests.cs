@@ -94,6 +94,9 @@ public class ReaderTests
         app.Screen.Type("Data:", "12AB34C");
         app.Expect("Write data of the length of the string must be in multiples of four!", () => app.Screen.Tap("WRITE"));
         app.Screen.Type("Data:", "12AB34CD");
+        app.Screen.Type("Len:", "99999999999");
+        app.Expect("Write data failure!", () => app.Screen.Tap("WRITE"));
+        app.Screen.Type("Len:", "2");
         UiThread.Current.Invoke(() => CynoTec.App.AppDeviceSettings = new() { EnableAudio = true });
         app.Expect("[beep]", () => app.Screen.Tap("WRITE"));
         Assert.True(app.Shown("Write data successfully!"));

@@ -202,6 +202,7 @@ class WriteViewModel : INotifyPropertyChanged
             }
             catch (Exception)
             {
+                ToastInfo("Write data failure!");
             }
         }
         public event PropertyChangedEventHandler PropertyChanged;
