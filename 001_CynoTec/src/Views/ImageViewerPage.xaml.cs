@@ -31,8 +31,8 @@ namespace CynoTec.Views
                 currentScale = Math.Max(1, startScale * e.Scale);
 
                 // Calculate the transformed element pixel point
-                double renderedX = MainImage.X + xOffset;
-                double renderedY = MainImage.Y + yOffset;
+                double renderedX = xOffset;
+                double renderedY = yOffset;
 
                 // Apply scale and translation
                 MainImage.Scale = currentScale;
