@@ -30,14 +30,10 @@ namespace CynoTec.Views
                 // Calculate the new scale
                 currentScale = Math.Max(1, startScale * e.Scale);
 
-                // Calculate the transformed element pixel point
-                double renderedX = xOffset;
-                double renderedY = yOffset;
-
                 // Apply scale and translation
                 MainImage.Scale = currentScale;
-                MainImage.TranslationX = renderedX;
-                MainImage.TranslationY = renderedY;
+                MainImage.TranslationX = xOffset;
+                MainImage.TranslationY = yOffset;
             }
         }
         void OnPanUpdated(object? sender, PanUpdatedEventArgs e)
