@@ -240,7 +240,7 @@ public partial class ScanPage : ContentPage
 
         var freightCollection = CreateItemsView("FreightItems");
         var freightTemplate = new DataTemplate();
-        freightTemplate.LoadTemplate = new em
+        freightTemplate.LoadTemplate = new ScanRowTemplate
         {
             root = this,
             parentValues = new object[] { freightTemplate, freightCollection, scanPanel, scanScrollView, mainGrid, this },
@@ -267,7 +267,7 @@ public partial class ScanPage : ContentPage
 
         var uhfCollection = CreateItemsView("UhfItems");
         var uhfTemplate = new DataTemplate();
-        uhfTemplate.LoadTemplate = new en
+        uhfTemplate.LoadTemplate = new ReceiveRowTemplate
         {
             root = this,
             parentValues = new object[] { uhfTemplate, uhfCollection, receivePanel, receiveScrollView, mainGrid, this },

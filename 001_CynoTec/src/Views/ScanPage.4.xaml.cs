@@ -117,7 +117,7 @@ public partial class ScanPage : ContentPage
     }
 
     /// <summary>The Receive-mode row template that InitializeComponent loads.</summary>
-    private sealed class en
+    private sealed class ReceiveRowTemplate
     {
         public ScanPage root;
         public object[] parentValues;
@@ -125,7 +125,7 @@ public partial class ScanPage : ContentPage
     }
 
     /// <summary>The Scan-mode row template that InitializeComponent loads: a freight row with "Update RFID" on its swipe.</summary>
-    private sealed class em
+    private sealed class ScanRowTemplate
     {
         public ScanPage root;
         public object[] parentValues;
