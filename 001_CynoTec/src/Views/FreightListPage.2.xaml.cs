@@ -1,7 +1,0 @@
-using Microsoft.Maui.Controls;
-
-namespace CynoTec.Views;
-
-public partial class FreightListPage : ContentPage
-{
-}
