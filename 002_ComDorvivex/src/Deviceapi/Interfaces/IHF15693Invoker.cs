@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces
 {
-#if false // The interface stands in IHF15693.2.cs; this file keeps its invoker.
+#if false // The interface stands in IHF15693.cs; this file keeps its invoker.
 	/// <summary>
 	/// <para>HF15693卡相关操作接口，可以识别具有IOS15693协议的标签。HF15693card operation interface， which can identify tags with iso15693 protocol. </para>
 	/// </summary>
