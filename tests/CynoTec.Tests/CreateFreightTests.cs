@@ -41,7 +41,7 @@ public class CreateFreightTests
         SimulatedDevice.PutTag("E2000000000000000000AAAA");
         Assert.True(app.Screen.WaitFor(() => vm.TagsList.Count == 2));
         app.Screen.Tap("STOP");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("{SCAN}")));
+        Assert.True(app.Shows("{SCAN}"));
         SimulatedDevice.PutTag("E2000000000000000000BBBB");
         app.Screen.Tap("Add Tag");
         Assert.Equal([Epc3, "E2000000000000000000AAAA"], UiThread.Current.Invoke(() => vm.TagsList.ToList()));
@@ -84,13 +84,13 @@ public class CreateFreightTests
         app.Screen.Tap("Vessel Name");
         // A search of separators alone lists the whole fleet; closing the pop-up then must leave the fleet whole.
         app.Screen.Type("Search members...", "zz");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(0 items)")));
+        Assert.True(app.Shows("(0 items)"));
         app.Screen.Type("Search members...", "-");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(3 items)")));
+        Assert.True(app.Shows("(3 items)"));
         app.Screen.Tap("Cancel");
         app.Screen.Tap("Vessel Name");
         app.Screen.Tap("Sea Lark (Ben Ortiz)");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(Sea Lark (Ben Ortiz))")));
+        Assert.True(app.Shows("(Sea Lark (Ben Ortiz))"));
         app.Screen.Type("Select a Destination", "NAK");
         app.Screen.Type("Via Tender", "Osprey");
         app.Screen.Pick("Select Tender/Yard", "Tender Osprey");
@@ -181,7 +181,7 @@ public class CreateFreightTests
         app.Screen.Tap("Northern Star (Ada Jensen)");
         UiThread.Current.Invoke(() => page.FindByName<CheckBox>("UpdateDestinationCheckBox").IsChecked = true);
         app.Screen.Type("Select a Destination", "NAK");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("(Northern Star (Ada Jensen))")));
+        Assert.True(app.Shows("(Northern Star (Ada Jensen))"));
         app.Screen.Tap("Update All");
         Assert.True(app.Screen.WaitFor(() => results.Count == 2 && app.Screen.Page is not BulkEditFreightPage));
         var sent = (Dictionary<string, object>)results[1]!;

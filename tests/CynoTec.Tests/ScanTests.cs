@@ -33,7 +33,7 @@ public class ScanTests
         Assert.Equal("Receive", (await app.Service<IDatabaseService>().GetDeviceSettingsAsync(1)).LastScanMode);
 
         app.Screen.Tap("Clear");
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains("Total: 0")));
+        Assert.True(app.Shows("Total: 0"));
         app.Mode("Transfer");
         Assert.Contains("Transfer Under Construction", app.Screen.Render());
     }
@@ -77,7 +77,7 @@ public class ScanTests
 
         var freight = await app.Service<IDatabaseService>().GetFreightByRfidAsync(Epc + "3");
         Assert.StartsWith("HFC-", freight.ShippingID);
-        Assert.True(app.Screen.WaitFor(() => app.Screen.Render().Contains(freight.ShippingID)));
+        Assert.True(app.Shows(freight.ShippingID));
         var onServer = app.OnServer(freight.ShippingID)!;
         Assert.Equal("Spare nets", (string?)onServer["notes"]);
         Assert.Equal(4, (await new HttpClient().GetByteArrayAsync($"{app.Server!.Urls.First()}/files/{freight.GUID}/nets.jpg")).Length);
