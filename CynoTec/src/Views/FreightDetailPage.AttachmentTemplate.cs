@@ -57,11 +57,12 @@ namespace CynoTec.Views
                 tapOverlay.GestureRecognizers.Add(openImageTap);
 
                 // All three children share the single cell, and later ones draw above earlier
-                // ones, so the transparent overlay lies over the image to catch the open tap.
+                // ones, so the transparent overlay lies over the image to catch the open tap and
+                // the delete button lies over the overlay to take its own tap.
                 var grid = new Grid();
                 grid.Children.Add(image);
-                grid.Children.Add(deleteButton);
                 grid.Children.Add(tapOverlay);
+                grid.Children.Add(deleteButton);
 
                 // Clipping makes the AspectFill image follow the 8-unit rounded corners.
                 return new Frame

@@ -173,7 +173,8 @@ public sealed partial class Screen
         }
         element ??= Visible().FirstOrDefault(e => e is Label l && Same(l.Text, text) || e is Image i && Same(FileName(i.Source), text))
             ?? throw new NotOnScreenException($"Nothing on the screen to tap reads '{text}'");
-        if (element is IButtonController button)
+        // A button under a later view of its grid cell that takes taps does not get the tap.
+        if (element is IButtonController button && !Over(element).TakeWhile(v => v != element).Any(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()))
         {
             if (!((VisualElement)element).IsEnabled) throw new NotOnScreenException($"'{text}' is disabled");
             button.SendClicked();
@@ -183,11 +184,7 @@ public sealed partial class Screen
         // cell) or around it, or the list row it is in.
         for (var e = element; e != null; e = e.Parent)
         {
-            // The views at its place, the topmost first: later views in the same grid cell lie over it.
-            var stack = e is not View own ? [] : e.Parent is Grid grid
-                ? grid.Children.OfType<View>().Where(v => Grid.GetRow(v) == Grid.GetRow(own) && Grid.GetColumn(v) == Grid.GetColumn(own)).SkipWhile(v => v != own).Reverse()
-                : [own];
-            if (stack.Select(v => (v, tap: v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault())).FirstOrDefault(t => t.tap != null) is ({ } view, { } tap))
+            if (Over(e).Select(v => (v, tap: v.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault())).FirstOrDefault(t => t.tap != null) is ({ } view, { } tap))
             {
                 // SendTapped (internal) runs the command and raises Tapped, as a real tap does.
                 typeof(TapGestureRecognizer).GetMethod("SendTapped", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic,
@@ -209,6 +206,11 @@ public sealed partial class Screen
         }
         throw new NotOnScreenException($"'{text}' cannot be tapped");
     });
+
+    /// <summary>The views at an element's place, the topmost first: later views in the same grid cell lie over it.</summary>
+    private static IEnumerable<View> Over(Element e) => e is not View own ? [] : e.Parent is Grid grid
+        ? grid.Children.OfType<View>().Where(v => Grid.GetRow(v) == Grid.GetRow(own) && Grid.GetColumn(v) == Grid.GetColumn(own)).SkipWhile(v => v != own).Reverse()
+        : [own];
 
     /// <summary>Types into the entry or editor whose placeholder or label is the given text.</summary>
     public void Type(string field, string value) => Act(() =>
