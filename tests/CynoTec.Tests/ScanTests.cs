@@ -107,8 +107,9 @@ public class ScanTests
         Assert.Equal("Groceries (checked)", (string?)app.OnServer("HFC-1002")!["notes"]);
         Assert.Contains("Delivered", app.Screen.Render());
 
-        UiThread.Current.Invoke(() => ViewModel(app).UpdateRfidCommand.Execute(ViewModel(app).FreightItems.Single(f => f.ShippingID == "HFC-1001")));
-        Assert.True(app.Screen.WaitFor(() => (string?)app.OnServer("HFC-1001")!["RfidEpc"] == ""));
+        // The toast comes once the server holds the change.
+        app.Expect("Tag removed from HFC-1001", () => UiThread.Current.Invoke(() => ViewModel(app).UpdateRfidCommand.Execute(ViewModel(app).FreightItems.Single(f => f.ShippingID == "HFC-1001"))));
+        Assert.Equal("", (string?)app.OnServer("HFC-1001")!["RfidEpc"]);
     }
 
     [Fact]

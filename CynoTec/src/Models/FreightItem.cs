@@ -120,7 +120,7 @@ public class FreightItem
             : new List<FreightAttachment>();
     }
 
-    public async void RemoveEPC(Services.IFreightService freightService)
+    public async Task RemoveEPC(Services.IFreightService freightService)
 	{
 		RfidEpc = "";
 		await freightService.UpdateFreightAsync(this, false, false);

@@ -269,7 +269,7 @@ public partial class ScanViewModel : ObservableObject
     {
         var freight = await _databaseService.GetFreightByShippingGUIDAsync(row.GUID);
         if (freight == null) return;
-        freight.RemoveEPC(_freightService);
+        await freight.RemoveEPC(_freightService);
         row.RfidEpc = freight.RfidEpc;
         await ShowToast($"Tag removed from {freight.ShippingID}");
     }
