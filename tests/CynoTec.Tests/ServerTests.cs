@@ -75,6 +75,10 @@ public class ServerTests
         Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightAsync().Result.All(f => f.Status == "Delivered")));
     }
 
+    /// <summary>HFC-1001 is stored on the current handheld as sent, with its one photo sent.</summary>
+    static bool Sent(Handheld app) => app.Service<IDatabaseService>().GetFreightByShippingIdAsync("HFC-1001").Result is { WebSynced: true } f
+        && f.Attachments.SingleOrDefault()?.IsWebSynced == true;
+
     [Fact]
     public void A_photo_added_on_one_handheld_reaches_the_others_and_stays_on_the_server()
     {
@@ -84,10 +88,12 @@ public class ServerTests
         File.WriteAllBytes(photo, [0xFF, 0xD8, 0xFF, 0xD9]);
         HandheldMediaPicker.Next(photo);
         app.Screen.Tap("Take Photo");
-        Assert.True(Handheld.Until(() => app.OnServer("HFC-1001")!["Attachments"]!.AsArray().Count == 1));
+        // Each handheld goes on only once its item is stored as sent, so no stop or scan falls
+        // between the delete and the insert of a save.
+        Assert.True(Handheld.Until(() => Sent(app)));
 
         app.Restart("second");
-        Assert.True(Handheld.Until(() => app.Service<IDatabaseService>().GetFreightByShippingIdAsync("HFC-1001").Result.Attachments.Count == 1));
+        Assert.True(Handheld.Until(() => Sent(app) && File.Exists(Path.Combine(app.DataFolder, "second", "Attachments", Guid1, "crate.jpg"))));
         app.OpenFreight("HFC-1001");
         Assert.True(app.Shows("(crate.jpg)"));
         Assert.Single(app.OnServer("HFC-1001")!["Attachments"]!.AsArray());
